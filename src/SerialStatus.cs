@@ -1,0 +1,16 @@
+namespace CYDERIO
+{
+    /// <summary>
+    /// States of one serial-port exchange; Overflow, Cancel and Error are separate outcomes from
+    /// Success.
+    /// </summary>
+    enum SerialStatus
+    {
+        Processing,
+        Reading,
+        Success,
+        Error,
+        Cancel,
+        Overflow
+    }
+}
