@@ -4,7 +4,6 @@ using System.Threading;					//	For Thread
 using System.Collections;				//	For ArrayList
 using System.Reflection;				//	For MemberInfo
 using System.Windows.Forms;				//	For Control
-using CYDERIO.Calculate.DataConvert;
 using System.Management;
 using System.IO;		//	For Directory,File
 
