@@ -670,6 +670,22 @@ namespace CYDERIO
 		
 		}
 
+		// Event handler of the "comboBoxAdvancedSetupPOSRequestMenu"
+		private void comboBoxAdvancedSetupPOSRequestMenu_SelectedIndexChanged( object sender, EventArgs e )
+		{
+			if( _Initializing )
+			{
+				return;
+			}
+			DataManager dm = YCE07Utility.GetDataManager();
+			
+			string strData = comboBoxAdvancedSetupPOSRequestMenu.SelectedItem as string;
+			// The item text must name a PositionReplyMenu member. This one is stored as an int.
+			int menu = Convert.ToInt32( Enum.Parse( typeof( YCE07Utility.PositionReplyMenu ), strData ) );
+			
+			dm.SetData( DataManager.DataManagerID.PositionReplyMenu, menu );
+		}
+
 		#endregion
 		#region Focus view change Event handler
 
@@ -1053,6 +1069,43 @@ namespace CYDERIO
 		private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Enter( object sender, EventArgs e )
 		{
 			YCE07Utility.SetStatusBarMessage( YCE07Resources.Status68 );
+		}
+
+		// The four data-clear buttons clear their area of the data from its mask (the default
+		// image's bytes where the mask is non-zero) and write that area to the radio, through the
+		// same routine as the DSC log erase (FormDSCLogData.EraseLogs, after FormConfiguration's reset).
+
+		// Event handler of "buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory" Click
+		private void buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Click( object sender, EventArgs e )
+		{
+			FormDSCLogData.EraseLogs( this, YCE07Utility.WriteMode.ClearIndividualDirectory, YCE07Resources.IndividualDirectoryClear, YCE07Resources.CaptionClear, YCE07Resources.Status65 );
+		}
+
+		// Event handler of "buttonAdvancedSetupDSCSetup2DataClearGroupDirectory" Click
+		private void buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Click( object sender, EventArgs e )
+		{
+			FormDSCLogData.EraseLogs( this, YCE07Utility.WriteMode.ClearGroupDirectory, YCE07Resources.GroupDirectoryClear, YCE07Resources.CaptionClear, YCE07Resources.Status66 );
+		}
+
+		// Event handler of "buttonAdvancedSetupDSCSetup2DataClearMMSI" Click
+		private void buttonAdvancedSetupDSCSetup2DataClearMMSI_Click( object sender, EventArgs e )
+		{
+			// MMSI has no mask resource: the area that MMSIClear writes is the area cleared.
+			byte[] clearMask = new byte[YCE07Utility.MemoryMapSize];
+			foreach( WriteArea area in YCE07Utility.WriteAreaTableForMMSI )
+			{
+				for( int i = area.Position; i < area.Position + area.Size; i++ )
+				{
+					clearMask[i] = 1;
+				}
+			}
+			FormDSCLogData.EraseLogs( this, YCE07Utility.WriteMode.MMSIClear, clearMask, YCE07Resources.CaptionMMSIClear, YCE07Resources.Status67 );
+		}
+
+		// Event handler of "buttonAdvancedSetupDSCSetup2DataClearALLClear" Click
+		private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Click( object sender, EventArgs e )
+		{
+			FormDSCLogData.EraseLogs( this, YCE07Utility.WriteMode.ClearAllDscData, YCE07Resources.AllDscClear, YCE07Resources.CaptionClear, YCE07Resources.Status68 );
 		}
 		
 		#endregion

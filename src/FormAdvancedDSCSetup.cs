@@ -284,6 +284,11 @@ namespace CYDERIO
             YCE07Utility.IndividualACKMenu individualACKMenu2 = (YCE07Utility.IndividualACKMenu)Enum.Parse(typeof(YCE07Utility.IndividualACKMenu), Convert.ToInt32(individualACKMenu).ToString());
             comboBoxAdvancedSetupIndividualACKMenu.SelectedItem = individualACKMenu2.ToString();
 
+            //位置要求[応答入力メニュー]を表示
+            // Stored as an int, not a bool; the item is the PositionReplyMenu member name.
+            YCE07Utility.PositionReplyMenu positionReplyMenu = (YCE07Utility.PositionReplyMenu)(int)dataManager.GetData(DataManager.DataManagerID.PositionReplyMenu);
+            comboBoxAdvancedSetupPOSRequestMenu.SelectedItem = positionReplyMenu.ToString();
+
             // The flag is cleared only after every control has been set, so that later selections
             // by the user are saved again.
             _Initializing = false;

@@ -278,7 +278,7 @@ namespace CYDERIO {
 
 			string item = cb.SelectedItem as string;
 			YCE07Utility.Pinning data = (YCE07Utility.Pinning)Enum.Parse(typeof(YCE07Utility.Pinning), item);
-			dataManager.SetData(DataManager.DataManagerID.Pinning, Convert.ToInt32(data));
+			dataManager.SetData(DataManager.DataManagerID.MagneticVariation, Convert.ToInt32(data));
 		}
 
 		private void comboBoxGPSSetupBaudRate_SelectedIndexChanged(object sender, EventArgs e) {

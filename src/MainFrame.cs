@@ -257,12 +257,13 @@ namespace CYDERIO
                 { YCE07Resources.Menu03, typeof(FormGPSLogData).Name }
             };
 
-            // The advanced and EXP roots exist only in CYDERIO mode, and TreeDisplayChanged's CYDERIO
-            // branch depends on them.
+            // The advanced, EXP and RG roots exist only in CYDERIO mode, and TreeDisplayChanged's
+            // CYDERIO branch depends on them.
             if (YCE07Utility.GetDataManager().StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 _MainControls.Add(YCE07Resources.Menu04, typeof(FormAdvancedSetup).Name);
                 _MainControls.Add(YCE07Resources.Menu05, typeof(FormEXPChannels).Name);
+                _MainControls.Add(YCE07Resources.Menu06, typeof(FormRGChannels).Name);
             }
 
             string[] subControl;
@@ -581,8 +582,15 @@ namespace CYDERIO
                 }
                 else if (key == YCE07Resources.Menu05)
                 {
-                    // The EXP pool is emptied; SetEXPChannelsSubNode draws only on what is in it.
+                    // The EXP pool is refilled; SetEXPChannelsSubNode draws only on what is in it.
                     _EXPChannelsSubNode.Clear();
+                    for (int i = 1; i <= YCE07Utility.MaxEXPChannelsCount; i++)
+                    {
+                        TreeNode subNode = new TreeNode(i.ToString("D3"));
+                        subNode.Name = subNode.Text;
+                        _EXPChannelsSubNode.Add(subNode);
+                    }
+                    SetEXPChannelsSubNode();
                 }
                 else if (key == YCE07Resources.Menu06)
                 {

@@ -1,8 +1,8 @@
 namespace CYDERIO
 {
     /// <summary>
-    /// States of one serial-port exchange; Overflow, Cancel and Error are separate outcomes from
-    /// Success.
+    /// States of one serial-port exchange; Overflow, Cancel, Error and Timeout are separate
+    /// outcomes from Success.
     /// </summary>
     enum SerialStatus
     {
@@ -11,6 +11,7 @@ namespace CYDERIO
         Success,
         Error,
         Cancel,
-        Overflow
+        Overflow,
+        Timeout
     }
 }

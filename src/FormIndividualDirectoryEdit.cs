@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace CYDERIO
+{
+    /// <summary>
+    /// Individualディレクトリ編集画面。
+    /// Edits the entry FormIndividualDirectory.SelectedDataIndex names (-1: a new entry). SAVE
+    /// stores it and returns to the directory; CANCEL returns through
+    /// MainFrame.UpdateDisplayForDirEditCancel, which asks while CheckData fails.
+    /// </summary>
+    public partial class FormIndividualDirectoryEdit : Form, IFormBase
+    {
+        private bool _Initializing;
+
+        /// <summary>The directory page, set by MainFrame right after this page is created.</summary>
+        private FormIndividualDirectory _DirectoryForm;
+
+        /// <summary>The entry as stored (a blank one with the next free Index when new).</summary>
+        private IndividualData _IndividualData;
+
+        public FormIndividualDirectoryEdit()
+        {
+            _Initializing = true;
+            InitializeComponent();
+            _Initializing = false;
+        }
+
+        /// <summary>
+        /// 一覧画面を設定します。
+        /// </summary>
+        internal void SetDirectoryForm(FormIndividualDirectory directoryForm)
+        {
+            this._DirectoryForm = directoryForm;
+        }
+
+        /// <summary>
+        /// 各フォームの表示内容を再取得して描画
+        /// </summary>
+        public override void Refresh()
+        {
+            _Initializing = true;
+
+            List<IndividualData> dataList = (List<IndividualData>)YCE07Utility.GetDataManager().GetData(DataManager.DataManagerID.IndividualDirectory);
+            _IndividualData = dataList.Find(data => data.Index == _DirectoryForm.SelectedDataIndex);
+            if (_IndividualData == null)
+            {
+                // 新規作成: the entry takes the first free slot.
+                _IndividualData = new IndividualData();
+                while (dataList.Exists(data => data.Index == _IndividualData.Index))
+                {
+                    _IndividualData.Index++;
+                }
+            }
+            textBoxIndividualDirectoryEditName.Text = _IndividualData.IndividualName;
+            userMMSITextBoxIndividualDirectoryEditMMSI.Text = _IndividualData.MMSI;
+
+            _Initializing = false;
+
+            base.Refresh();
+        }
+
+        /// <summary>
+        /// Builds the entry from the boxes. False when the name is empty or the MMSI has fewer
+        /// digits than the box allows. On success outputData is the new entry if it differs from
+        /// the stored one, otherwise null.
+        /// </summary>
+        private bool createData(out IndividualData outputData)
+        {
+            outputData = null;
+            if (string.IsNullOrEmpty(textBoxIndividualDirectoryEditName.Text)
+                || userMMSITextBoxIndividualDirectoryEditMMSI.Text.Length < userMMSITextBoxIndividualDirectoryEditMMSI.MaxLength)
+            {
+                return false;
+            }
+            if (isModified())
+            {
+                outputData = new IndividualData();
+                outputData.Index = _IndividualData.Index;
+                outputData.IndividualName = textBoxIndividualDirectoryEditName.Text;
+                outputData.MMSI = userMMSITextBoxIndividualDirectoryEditMMSI.Text;
+                outputData.Enable = true;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// True when a box differs from the entry as stored (for a new entry: when anything was typed).
+        /// </summary>
+        private bool isModified()
+        {
+            return textBoxIndividualDirectoryEditName.Text != _IndividualData.IndividualName
+                || userMMSITextBoxIndividualDirectoryEditMMSI.Text != _IndividualData.MMSI;
+        }
+
+        /// <summary>
+        /// セーブボタン押下イベント
+        /// </summary>
+        private void buttonIndividualDirectoryEditSave_Click(object sender, EventArgs e)
+        {
+            if (_Initializing)
+            {
+                return;
+            }
+
+            IndividualData data;
+            if (!createData(out data))
+            {
+                // Invalid input leaves the screen open with nothing saved.
+                MessageBox.Show(YCE07Resources.Dialog00_24, YCE07Resources.Menu01_01_01, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (data != null)
+            {
+                DataManager dataMgr = YCE07Utility.GetDataManager();
+                List<IndividualData> dataList = (List<IndividualData>)dataMgr.GetData(DataManager.DataManagerID.IndividualDirectory);
+                int position = dataList.FindIndex(item => item.Index == data.Index);
+                if (position >= 0)
+                {
+                    dataList[position] = data;
+                }
+                else
+                {
+                    dataList.Add(data);
+                }
+                dataMgr.SetData(DataManager.DataManagerID.IndividualDirectory, dataList);
+                _IndividualData = data;
+            }
+
+            MainFrame frame = this.ParentForm as MainFrame;
+            if (frame != null)
+            {
+                frame.UpdateDisplay(typeof(FormIndividualDirectory).Name);
+                frame.ActiveDispForm();
+            }
+        }
+
+        /// <summary>
+        /// キャンセルボタン押下イベント
+        /// </summary>
+        private void buttonIndividualDirectoryEditCancel_Click(object sender, EventArgs e)
+        {
+            if (_Initializing)
+            {
+                return;
+            }
+
+            MainFrame frame = this.ParentForm as MainFrame;
+            if (frame != null)
+            {
+                frame.UpdateDisplayForDirEditCancel(typeof(FormIndividualDirectory).Name);
+            }
+        }
+
+        #region IForm メンバ
+        /// <summary>
+        /// False while the boxes hold an edit that is not saved, valid or not.
+        /// </summary>
+        public bool CheckData(out string errMessage)
+        {
+            if (isModified())
+            {
+                errMessage = YCE07Resources.Message00_22;
+                return false;
+            }
+            errMessage = null;
+            return true;
+        }
+
+        public void ActivateForm()
+        {
+            this.Focus();
+        }
+        #endregion
+
+        #region ステータスバー表示
+        private void textBoxIndividualDirectoryEditName_Enter(object sender, EventArgs e)
+        {
+            YCE07Utility.SetStatusBarMessage(YCE07Resources.Status94);
+        }
+
+        private void userMMSITextBoxIndividualDirectoryEditMMSI_Enter(object sender, EventArgs e)
+        {
+            YCE07Utility.SetStatusBarMessage(YCE07Resources.Status12);
+        }
+
+        private void buttonIndividualDirectoryEditSave_Enter(object sender, EventArgs e)
+        {
+            YCE07Utility.SetStatusBarMessage(YCE07Resources.Status93);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CYDERIO.Tests
+{
+    public class ChannelPagesTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // J18: a cell edit in a CH group table is written to that group's ChannelData.
+        [Fact]
+        public void ChGroupTableEditReachesChannelData()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            int index = dm.getChannelDataList(1)[0].Index;
+            using (FormChannelsSetupCHGroup1 form = new FormChannelsSetupCHGroup1())
+            {
+                form.Refresh();
+                Find<DataGridView>(form, "dataGridViewChannelsSetupCHGroup1").Rows[0].Cells["columnChannelsSetupCHGroup1ChannelName"].Value = "HARBOR";
+            }
+            Assert.Equal("HARBOR", dm.GetChannelData(1, index).UserName.Trim());
+        }
+
+        // J43: the RG and WX group tables write the channel name and SCAN MEM of the row's channel.
+        [Fact]
+        public void RgAndWxTablesWriteTheirChannels()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            int sp = AddChannel(dm, dm.GetNewSPChannelData(), 'R');
+            using (FormChannelsSetupSPCHGroup form = new FormChannelsSetupSPCHGroup())
+            {
+                form.Refresh();
+                DataGridView grid = Find<DataGridView>(form, "dataGridViewChannelsSetupSPCHGroup");
+                grid.Rows[grid.Rows.Count - 1].Cells["columnChannelsSetupSPCHGroupChannelName"].Value = "BRIDGE";
+            }
+            Assert.Equal("BRIDGE", dm.GetSPChannelData(sp).ChannelNameUser.Trim());
+
+            List<WeatherChannelData> wx = (List<WeatherChannelData>)dm.GetData(DataManager.DataManagerID.WeatherChannel);
+            bool scan = Convert.ToBoolean(wx[1].SCANMemory);
+            using (FormChannelsSetupWXCHGroup form = new FormChannelsSetupWXCHGroup())
+            {
+                form.Refresh();
+                DataGridView grid = Find<DataGridView>(form, "dataGridViewChannelsSetupWXCHGroup");
+                grid.Rows[1].Cells["columnChannelsSetupWXCHGroupChannelName"].Value = "NOAA";
+                grid.Rows[1].Cells["ColumnChannelsSetupWXCHGroupSCANMEM"].Value = !scan;
+            }
+            wx = (List<WeatherChannelData>)dm.GetData(DataManager.DataManagerID.WeatherChannel);
+            Assert.Equal("NOAA", wx[1].UserName.Trim());
+            Assert.Equal(!scan, Convert.ToBoolean(wx[1].SCANMemory));
+        }
+
+        // J39: the channels page stores general settings, a renamed group and a preset picked from the group's list.
+        [Fact]
+        public void ChannelsSetupStoresSettingsNamesAndPresets()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            dm.SetData(DataManager.DataManagerID.UsableCHGroup1, true);
+            int exp = AddChannel(dm, dm.GetNewEXPChannelData(), 'E');
+            EXPChannelData expData = dm.GetEXPChannelData(exp);
+            expData.ChGroup1Enable = true;
+            dm.SetEXPChannelData(expData);
+            using (FormChannelsSetup form = new FormChannelsSetup())
+            {
+                form.Refresh();
+                ComboBox weatherAlert = Find<ComboBox>(form, "comboBoxChannelsSetupWeatherAlert");
+                weatherAlert.SelectedIndex = (weatherAlert.SelectedIndex + 1) % weatherAlert.Items.Count;
+                Assert.Equal((int)weatherAlert.SelectedValue, (int)dm.GetData(DataManager.DataManagerID.WeatherAlert));
+
+                Find<TextBox>(form, "textBoxChannelsSetupCHG1GroupName").Text = "WORK";
+                Assert.Equal("WORK", ((string)dm.GetData(DataManager.DataManagerID.CHG1GroupName)).Trim());
+
+                // The preset list holds "none", the group's channels and the EXP channels of the group at 128+n.
+                Find<ComboBox>(form, "comboBoxChannelsSetupCHG1PresetCH3").SelectedValue = 128 + exp + 1;
+                Assert.Equal(128 + exp + 1, (int)dm.GetData(DataManager.DataManagerID.CHG1PresetCH3));
+            }
+        }
+
+        // J48: deleting an EXP channel on the list page removes it, clears the presets that held it and
+        // moves the later EXP presets down one.
+        [Fact]
+        public void ExpChannelDeletedOnTheListPageIsGoneWithItsPresets()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            int first = AddChannel(dm, dm.GetNewEXPChannelData(), 'A');
+            int second = AddChannel(dm, dm.GetNewEXPChannelData(), 'B');
+            dm.SetData(DataManager.DataManagerID.CHG1PresetCH1, 128 + first + 1);
+            dm.SetData(DataManager.DataManagerID.CHG3PresetCH2, 128 + second + 1);
+            int count = ((List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels)).Count;
+
+            Delete(new FormEXPChannels(), "deleteEXPChannels", first);
+
+            List<EXPChannelData> list = (List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels);
+            Assert.Equal(count - 1, list.Count);
+            Assert.Equal("B", list[first].CH);
+            Assert.Equal(255, (int)dm.GetData(DataManager.DataManagerID.CHG1PresetCH1));
+            Assert.Equal(128 + first + 1, (int)dm.GetData(DataManager.DataManagerID.CHG3PresetCH2));
+        }
+
+        // J47: the same for an RG (SP) channel, whose channel numbers start at 169.
+        [Fact]
+        public void RgChannelDeletedOnTheListPageIsGoneWithItsPresets()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            int first = AddChannel(dm, dm.GetNewSPChannelData(), 'A');
+            int second = AddChannel(dm, dm.GetNewSPChannelData(), 'B');
+            dm.SetData(DataManager.DataManagerID.CHG2PresetCH10, 168 + first + 1);
+            dm.SetData(DataManager.DataManagerID.LastChannel, 168 + first + 1);
+            dm.SetData(DataManager.DataManagerID.CHG1PresetCH5, 168 + second + 1);
+
+            Delete(new FormRGChannels(), "deleteRGChannels", first);
+
+            List<SPChannelData> list = (List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels);
+            Assert.Equal(second, list.Count);
+            Assert.Equal("B", list[first].CH);
+            Assert.Equal(255, (int)dm.GetData(DataManager.DataManagerID.CHG2PresetCH10));
+            Assert.Equal(YCE07Utility.GetDistressChannel() + 1, (int)dm.GetData(DataManager.DataManagerID.LastChannel));
+            Assert.Equal(168 + first + 1, (int)dm.GetData(DataManager.DataManagerID.CHG1PresetCH5));
+        }
+
+        // Adds a channel the way FormEXPChannelsEdit / FormRGChannelsEdit store one and returns its index.
+        private static int AddChannel(DataManager dm, EXPChannelData data, char ch)
+        {
+            data.CH1 = ch;
+            data.FrequencyRX = "157000";
+            data.ChannelName = "CH" + ch;
+            data.Enable = true;
+            if (data is SPChannelData)
+            {
+                dm.SetSPChannelData((SPChannelData)data);
+            }
+            else
+            {
+                dm.SetEXPChannelData(data);
+            }
+            return data.Index;
+        }
+
+        // The DELETE button asks first; the list page's own delete step runs behind that question.
+        private static void Delete(Form page, string method, int index)
+        {
+            using (page)
+            {
+                page.Refresh();
+                page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { new List<int> { index } });
+            }
+        }
+    }
+}
