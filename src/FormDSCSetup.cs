@@ -248,18 +248,17 @@ namespace CYDERIO
             // 本体への書込みを実施
             FormProgramToRadio formProgramToRadio = new FormProgramToRadio(YCE07Utility.WriteMode.MMSIRegister, afterRegisterMMSI);
 
-            // 無線機接続確認
-            if (!formProgramToRadio.Init(true, true))
+            // 無線機接続確認: the write dialog starts on its own and reports through
+            // afterRegisterMMSI (FormProgramToRadio shows no message in this mode).
+            if (formProgramToRadio.Init(false, true))
             {
-                formProgramToRadio.Dispose();
-                this.afterRegisterMMSI(false, YCE07Resources.Dialog01_14);
-                return;
+                formProgramToRadio.ShowDialog(this);
             }
-
-            // The write runs without the form being shown; FormProgramToRadio shows no message
-            // in this mode, so afterRegisterMMSI reports the result.
-            formProgramToRadio.Visible = false;
-            formProgramToRadio.programToRadio();
+            else
+            {
+                this.afterRegisterMMSI(false, YCE07Resources.Dialog01_14);
+            }
+            formProgramToRadio.Dispose();
         }
 
         /// <summary>

@@ -180,14 +180,6 @@ namespace CYDERIO
 
             deleteEXPChannels(indexList);
 
-            // EXPのサブノードとチャンネル設定のEXPグループノードが件数に連動する
-            MainFrame frame = this.ParentForm as MainFrame;
-            if (frame != null)
-            {
-                frame.SetEXPChannelsSubNode();
-                frame.UpdateEXPCHCloneNode();
-                frame.TreeDisplayChanged();
-            }
             this.Refresh();
 
             // 削除が完了しました。
@@ -197,6 +189,7 @@ namespace CYDERIO
         /// <summary>
         /// EXPチャンネルを削除する。EXPチャンネルnはCH番号128+nで参照されるので、
         /// 削除するCHを指すプリセットCHをクリアし(後ろのCHは詰める)、最終CHは遭難CHに戻す。
+        /// 件数に連動するツリーのノードも更新する。
         /// </summary>
         private void deleteEXPChannels(List<int> indexList)
         {
@@ -219,6 +212,15 @@ namespace CYDERIO
             }
 
             dataManager.DeleteEXPChannelData(indexList);
+
+            // EXPのサブノードとチャンネル設定のEXPグループノードが件数に連動する
+            MainFrame frame = this.ParentForm as MainFrame;
+            if (frame != null)
+            {
+                frame.SetEXPChannelsSubNode();
+                frame.UpdateEXPCHCloneNode();
+                frame.TreeDisplayChanged();
+            }
         }
 
         private void dataGridViewEXPChannels_SelectionChanged(object sender, EventArgs e)

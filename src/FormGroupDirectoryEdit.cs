@@ -40,6 +40,15 @@ namespace CYDERIO
         /// </summary>
         public override void Refresh()
         {
+            // MainFrame refreshes the page while it is hidden, just before showing it. Under Mono a
+            // message box refreshes the visible page too (it disables and enables the main
+            // window); the edit in progress is kept then.
+            if (this.Visible)
+            {
+                base.Refresh();
+                return;
+            }
+
             _Initializing = true;
 
             List<GroupData> dataList = (List<GroupData>)YCE07Utility.GetDataManager().GetData(DataManager.DataManagerID.GroupDirectory);

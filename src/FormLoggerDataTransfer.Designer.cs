@@ -85,6 +85,7 @@ namespace CYDERIO
             this.Name = "FormLoggerDataTransfer";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormLoggerDataTransfer_FormClosing);
             this.Load += new System.EventHandler(this.FormLoggerDataTransfer_Load);
             this.ResumeLayout(false);
         }

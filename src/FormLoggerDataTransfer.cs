@@ -70,10 +70,19 @@ namespace CYDERIO
 
         private void buttonLoggerDataTransferCancel_Click(object sender, EventArgs e)
         {
+            // 転送を止め、RunWorkerCompleted で閉じる
             backgroundWorkerLoggerDataTransfer.CancelAsync();
             _waitEvent.Set();
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
+        }
+
+        private void FormLoggerDataTransfer_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // 転送中は止めるだけにし、RunWorkerCompleted で閉じる
+            if (backgroundWorkerLoggerDataTransfer.IsBusy)
+            {
+                e.Cancel = true;
+                buttonLoggerDataTransferCancel_Click(sender, e);
+            }
         }
 
         /// <summary>

@@ -633,9 +633,12 @@ namespace CYDERIO
         private SerialStatus wait()
         {
             // 期待、受信結果 or タイムアウトまで待機
-            _waitEvent.WaitOne(YCE07Utility.Timeout, false);
+            if (!_waitEvent.WaitOne(YCE07Utility.Timeout, false) && _status == SerialStatus.Processing)
+            {
+                _status = SerialStatus.Timeout;
+            }
             // This returns Success both when a reply set the event and when the wait timed out.
-            // Callers must read _status for the real outcome; it stays Processing if no conclusive
+            // Callers must read _status for the real outcome; it becomes Timeout if no conclusive
             // reply arrived.
             if (backgroundWorkerProgramToRadio.CancellationPending)
             {

@@ -186,14 +186,6 @@ namespace CYDERIO
 
             deleteRGChannels(indexList);
 
-            // RGのサブノードとチャンネル設定のRGグループノードが件数に連動する
-            MainFrame frame = this.ParentForm as MainFrame;
-            if (frame != null)
-            {
-                frame.SetSPChannelsSubNode();
-                frame.UpdateSPCHCloneNode();
-                frame.TreeDisplayChanged();
-            }
             this.Refresh();
 
             // 削除が完了しました。
@@ -203,6 +195,7 @@ namespace CYDERIO
         /// <summary>
         /// SPチャンネルを削除する。SPチャンネルnはCH番号168+nで参照されるので、
         /// 削除するCHを指すプリセットCHをクリアし(後ろのCHは詰める)、最終CHは遭難CHに戻す。
+        /// 件数に連動するツリーのノードも更新する。
         /// </summary>
         private void deleteRGChannels(List<int> indexList)
         {
@@ -225,6 +218,15 @@ namespace CYDERIO
             }
 
             dataManager.DeleteSPChannelData(indexList);
+
+            // RGのサブノードとチャンネル設定のRGグループノードが件数に連動する
+            MainFrame frame = this.ParentForm as MainFrame;
+            if (frame != null)
+            {
+                frame.SetSPChannelsSubNode();
+                frame.UpdateSPCHCloneNode();
+                frame.TreeDisplayChanged();
+            }
         }
 
         private void dataGridViewRGChannels_SelectionChanged(object sender, EventArgs e)

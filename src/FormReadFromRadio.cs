@@ -161,8 +161,15 @@ namespace CYDERIO
 
         private void backgroundWorkerReadFromRadio_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = read((BackgroundWorker)sender);
-            e.Cancel = (_status == SerialStatus.Cancel);
+            try
+            {
+                e.Result = read((BackgroundWorker)sender);
+            }
+            catch when (_serialManager == null)
+            {
+                // 読み出し中に画面が閉じられ、ポートも閉じられた
+            }
+            e.Cancel = (_status == SerialStatus.Cancel || _serialManager == null);
         }
 
         private void backgroundWorkerReadFromRadio_ProgressChanged(object sender, ProgressChangedEventArgs e)

@@ -8,9 +8,42 @@ namespace CYDERIO.Tests
 {
     public class ChannelPagesTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
+        private static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // The main window in dealer mode, with the tree node of the given name selected.
+        internal static MainFrame Host(string node)
+        {
+            MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO);
+            frame.Show();
+            frame.Initialize();
+            Select(frame, node);
+            return frame;
+        }
+
+        internal static TreeView Tree(MainFrame frame)
+        {
+            return Find<TreeView>(frame, "treeViewStart");
+        }
+
+        internal static void Select(MainFrame frame, string node)
+        {
+            Tree(frame).SelectedNode = Tree(frame).Nodes.Find(node, true)[0];
+        }
+
+        // The page the main window shows.
+        internal static Form Shown(MainFrame frame)
+        {
+            foreach (Control page in Find<Panel>(frame, "panelStartB").Controls)
+            {
+                if (page.Visible && page is Form)
+                {
+                    return (Form)page;
+                }
+            }
+            return null;
         }
 
         // J18: a cell edit in a CH group table is written to that group's ChannelData.
@@ -27,7 +60,7 @@ namespace CYDERIO.Tests
             Assert.Equal("HARBOR", dm.GetChannelData(1, index).UserName.Trim());
         }
 
-        // J43: the RG and WX group tables write the channel name and SCAN MEM of the row's channel.
+        // J43: the RG table writes the name of the row's channel, the WX table its name and SCAN MEM.
         [Fact]
         public void RgAndWxTablesWriteTheirChannels()
         {
@@ -93,7 +126,10 @@ namespace CYDERIO.Tests
             dm.SetData(DataManager.DataManagerID.CHG3PresetCH2, 128 + second + 1);
             int count = ((List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels)).Count;
 
-            Delete(new FormEXPChannels(), "deleteEXPChannels", first);
+            using (FormEXPChannels page = new FormEXPChannels())
+            {
+                Delete(page, "deleteEXPChannels", first);
+            }
 
             List<EXPChannelData> list = (List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels);
             Assert.Equal(count - 1, list.Count);
@@ -113,7 +149,10 @@ namespace CYDERIO.Tests
             dm.SetData(DataManager.DataManagerID.LastChannel, 168 + first + 1);
             dm.SetData(DataManager.DataManagerID.CHG1PresetCH5, 168 + second + 1);
 
-            Delete(new FormRGChannels(), "deleteRGChannels", first);
+            using (FormRGChannels page = new FormRGChannels())
+            {
+                Delete(page, "deleteRGChannels", first);
+            }
 
             List<SPChannelData> list = (List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels);
             Assert.Equal(second, list.Count);
@@ -121,6 +160,63 @@ namespace CYDERIO.Tests
             Assert.Equal(255, (int)dm.GetData(DataManager.DataManagerID.CHG2PresetCH10));
             Assert.Equal(YCE07Utility.GetDistressChannel() + 1, (int)dm.GetData(DataManager.DataManagerID.LastChannel));
             Assert.Equal(168 + first + 1, (int)dm.GetData(DataManager.DataManagerID.CHG1PresetCH5));
+        }
+
+        // J34/J48: NEW on the EXP root page opens the edit page on a new EXP node; Save stores the channel
+        // and returns to the list; a delete on the list removes the channel and its tree nodes.
+        [Fact]
+        public void ExpChannelAddedAndDeletedThroughTheTree()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            dm.SetData(DataManager.DataManagerID.UsableEXPCH, true);
+            using (MainFrame frame = Host(YCE07Resources.Menu05))
+            {
+                Find<Button>(frame, "buttonEXPChannelsNew").PerformClick();
+                Form edit = Shown(frame);
+                Assert.IsType<FormEXPChannelsEdit>(edit);
+                Save(edit, "chDispTextBoxEXPChannelsCHDisp1", "frequencyTextBoxEXPChannelsEditRXFrequency", "chNameTextBoxEXPChannelEditCHName", "buttonEXPChannelsEditSave");
+
+                Assert.IsType<FormEXPChannels>(Shown(frame));
+                Assert.Equal("ABC", ((List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels))[0].ChannelName.Trim());
+                Assert.Equal(1, Tree(frame).Nodes[YCE07Resources.Menu05].Nodes.Count);
+                Assert.NotEmpty(Tree(frame).Nodes.Find(YCE07Resources.Menu01_04_05, true));
+
+                Delete(Shown(frame), "deleteEXPChannels", 0);
+                Assert.Empty((List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels));
+                Assert.Empty(Tree(frame).Nodes[YCE07Resources.Menu05].Nodes);
+                Assert.Empty(Tree(frame).Nodes.Find(YCE07Resources.Menu01_04_05, true));
+            }
+        }
+
+        // J35/J47: the same on the RG root page, which hands the SP index to FormRGChannelsEdit through SelectedSubID.
+        [Fact]
+        public void RgChannelAddedAndDeletedThroughTheTree()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            dm.SetData(DataManager.DataManagerID.UsableSPCH, true);
+            using (MainFrame frame = Host(YCE07Resources.Menu06))
+            {
+                Find<Button>(frame, "buttonRGChannelsNew").PerformClick();
+                Form edit = Shown(frame);
+                Assert.IsType<FormRGChannelsEdit>(edit);
+                Save(edit, "chDispTextBoxSPChannelsCHDisp1", "frequencyTextBoxSPChannelsEditRXFrequency", "chNameTextBoxSPChannelEditCHName", "buttonSPChannelsEditSave");
+
+                Assert.IsType<FormRGChannels>(Shown(frame));
+                Assert.Equal(1, Find<DataGridView>(frame, "dataGridViewRGChannels").Rows.Count);
+                Assert.Equal("ABC", ((List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels))[0].ChannelName.Trim());
+
+                Delete(Shown(frame), "deleteRGChannels", 0);
+                Assert.Empty((List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels));
+                Assert.Empty(Tree(frame).Nodes.Find(YCE07Resources.Menu01_04_06, true));
+            }
+        }
+
+        private static void Save(Form edit, string ch, string rx, string name, string save)
+        {
+            Find<Control>(edit, ch).Text = "A";
+            Find<Control>(edit, rx).Text = "157000";
+            Find<Control>(edit, name).Text = "ABC";
+            Find<Button>(edit, save).PerformClick();
         }
 
         // Adds a channel the way FormEXPChannelsEdit / FormRGChannelsEdit store one and returns its index.
@@ -144,11 +240,8 @@ namespace CYDERIO.Tests
         // The DELETE button asks first; the list page's own delete step runs behind that question.
         private static void Delete(Form page, string method, int index)
         {
-            using (page)
-            {
-                page.Refresh();
-                page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { new List<int> { index } });
-            }
+            page.Refresh();
+            page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { new List<int> { index } });
         }
     }
 }

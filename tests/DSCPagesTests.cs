@@ -42,11 +42,12 @@ namespace CYDERIO.Tests
             }
         }
 
-        /// <summary>The main window showing a page, as the tree shows it.</summary>
+        /// <summary>The main window, started as YCE07Main starts it, showing a page as the tree does.</summary>
         internal static MainFrame Open(string page)
         {
             MainFrame frame = new MainFrame(YCE07Utility.GetDataManager().StartupMode);
             frame.Show();
+            frame.Initialize();
             frame.UpdateDisplay(page);
             return frame;
         }
@@ -79,6 +80,41 @@ namespace CYDERIO.Tests
                 Assert.Equal((int)ring.SelectedValue, (int)saved.GetData(DataManager.DataManagerID.IndividualRing));
                 Assert.Equal(!ack, (bool)saved.GetData(DataManager.DataManagerID.IndividualAck));
                 Assert.Equal(!beep, (bool)saved.GetData(DataManager.DataManagerID.POSReport));
+            }
+        }
+
+        // J40: registering the MMSI writes its area to the stand-in radio and, in the user edition,
+        // locks it; without a radio the MMSI and its counters are put back. Needs the pty shim, as
+        // RadioLinkTests does.
+        [Fact]
+        public void MmsiRegistrationWritesItsAreaOrRevertsWithoutARadio()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.YCE08);
+            byte[] document = (byte[])dm.BinaryData.Clone();
+            int count = (int)dm.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount);
+            using (RadioLinkTests.Radio radio = new RadioLinkTests.Radio(dm.BinaryData))
+            using (MainFrame frame = Open("FormDSCSetup"))
+            {
+                TextBox mmsi = Find<TextBox>(Shown(frame), "userMMSITextBoxDSCSetupMMSI");
+                mmsi.Text = "366123456";
+                YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, Path.Combine(radio.Dir, "none"));
+                Click(frame, "buttonDSCSetupRegisterMMSI");
+                Assert.Equal(document, dm.BinaryData);
+                Assert.True(mmsi.Enabled);
+
+                YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, radio.Port);
+                mmsi.Text = "366123456";
+                Click(frame, "buttonDSCSetupRegisterMMSI");
+                Assert.Equal(count + 1, (int)dm.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount));
+                Assert.False(mmsi.Enabled);
+                byte[] saved = radio.Stop();
+                foreach (WriteArea area in YCE07Utility.WriteAreaTableForMMSI)
+                {
+                    Assert.Equal(dm.BinaryData.Skip(area.Position).Take(area.Size), saved.Skip(area.Position).Take(area.Size));
+                }
+                DataManager radioImage = new DataManager(dm.StartupMode);
+                radioImage.SetMemory(0, saved);
+                Assert.Equal("366123456", (string)radioImage.GetData(DataManager.DataManagerID.UserMMSI));
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -13,18 +14,35 @@ namespace CYDERIO.Tests
     // The stand-in radio runs on a pty: the test host needs the LD_PRELOAD shim (stubs/ptyshim.c), as .ci/run sets it.
     public class RadioLinkTests
     {
+        // J13: Option > Port lists the radios the stand-in System.Management reports (the build's, not Mono's) and keeps the one picked.
+        [Fact]
+        public void PortMenuListsTheRadioAndKeepsThePortPicked()
+        {
+            Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            using (Radio radio = new Radio(YCE07Utility.GetDataManager().BinaryData))
+            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
+            {
+                Environment.SetEnvironmentVariable("CYDERIO_PORTS", radio.Dir);
+                YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, "");
+                Click(frame, "toolStripMenuItemPort_DropDownOpening");
+                ToolStripMenuItem menu = (ToolStripMenuItem)typeof(MainFrame).GetField("toolStripMenuItemPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
+                menu.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text.StartsWith("GX9366")).PerformClick();
+                Assert.Equal(radio.Port, YCE07Utility.GetRegistoryData(YCE07Utility.RegistoryDataType.COMPort));
+            }
+        }
+
+        // J15, Transfer > Program: the edited image goes into the radio.
         [Fact]
         public void ProgramToRadioWritesTheEditedImage()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
             using (Radio radio = new Radio(dm.BinaryData))
+            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
             {
+                frame.Show();
+                frame.Initialize();
                 dm.SetData(DataManager.DataManagerID.ATISCodeClearCount, 7);
-                using (FormProgramToRadio form = new FormProgramToRadio())
-                {
-                    Assert.True(form.Init(false, false));
-                    Assert.Equal(DialogResult.OK, form.ShowDialog());
-                }
+                Assert.Equal(1, Dismiss(() => Click(frame, "toolStripMenuItemProgramToRadio_Click")));
                 byte[] saved = radio.Stop();
                 Assert.Equal(7, saved[1057]);
                 foreach (WriteArea area in YCE07Utility.WriteAreaTable)
@@ -34,29 +52,23 @@ namespace CYDERIO.Tests
             }
         }
 
-        // Read from Radio: model and region into the document first (callback before readFromRadio returns), then the whole image.
+        // J14, Transfer > Read: model and region first (here the region differs: one question), then the whole image replaces the document.
         [Fact]
         public void ReadFromRadioLoadsTheRadiosImage()
         {
+            byte[] image = (byte[])Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO, "EXP").BinaryData.Clone();
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO, "USA");
-            byte[] image = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO, "EXP").BinaryData;
-            YCE07Utility.SetDataManager(dm);
             using (Radio radio = new Radio(image))
+            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
             {
-                int region = 0;
-                using (FormReadFromRadio form = new FormReadFromRadio(YCE07Utility.ReadMode.ModelAndRegion, () => region = (int)dm.GetData(DataManager.DataManagerID.Region), dm))
-                {
-                    Assert.True(form.Init(true));
-                    form.readFromRadio();
-                }
-                Assert.Equal((int)YCE07Utility.Region.EXP, region);
-                using (FormReadFromRadio form = new FormReadFromRadio())
-                {
-                    Assert.True(form.Init(false));
-                    Assert.Equal(DialogResult.OK, form.ShowDialog());
-                    Assert.Equal(image, form.GetDataManager().BinaryData);
-                    Assert.Equal((int)YCE07Utility.ModelTypes.GX9366, form.GetDataManager().CurrentModel);
-                }
+                frame.Show();
+                frame.Initialize();
+                Assert.Equal(1, Dismiss(() => Click(frame, "toolStripMenuItemReadFromRadio_Click")));
+                DataManager read = YCE07Utility.GetDataManager();
+                Assert.NotSame(dm, read);
+                Assert.Equal(image, read.BinaryData);
+                Assert.Equal("EXP", read.CurrentDestination);
+                Assert.Equal((int)YCE07Utility.ModelTypes.GX9366, read.CurrentModel);
             }
         }
 
@@ -92,6 +104,24 @@ namespace CYDERIO.Tests
             }
         }
 
+        // A radio that doesn't answer ends the write as a time-out, not as a refused model.
+        [Fact]
+        public void ASilentRadioEndsTheWriteAsATimeout()
+        {
+            DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            using (Radio radio = new Radio(dm.BinaryData))
+            {
+                Process.Start("kill", "-STOP " + radio.Id).WaitForExit();
+                string message = null;
+                using (FormProgramToRadio form = new FormProgramToRadio(YCE07Utility.WriteMode.ATISCodeRegister, (result, text) => message = text))
+                {
+                    Assert.True(form.Init(false, false));
+                    form.ShowDialog();
+                }
+                Assert.Equal(string.Format(YCE07Resources.Dialog00_12, SerialManager.SendCommand.Sync), message);
+            }
+        }
+
         // Without a radio the write never starts: the code and counters go back. With one, the ATIS area is written.
         [Fact]
         public void ATISCodeRegistrationWritesItsAreaOrRevertsWithoutARadio()
@@ -108,6 +138,7 @@ namespace CYDERIO.Tests
                 Assert.Equal(document, dm.BinaryData);
 
                 YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, radio.Port);
+                page.Controls.Find("atisTextBoxATISCode", true)[0].Text = "1234567890";
                 Assert.Equal(1, Dismiss(() => Click(page, "buttonATISSetupSaveSTISCode_Click")));
                 Assert.Equal("1234567890", dm.GetData(DataManager.DataManagerID.ATISCode));
                 byte[] saved = radio.Stop();
@@ -119,6 +150,7 @@ namespace CYDERIO.Tests
             }
         }
 
+        // J22, J23: the logger transfer writes NMEA or KML by the file's extension; the GPS page's erase empties the log.
         [Fact]
         public void LoggerTransferWritesNmeaAndKmlAndEraseEmptiesTheLog()
         {
@@ -135,7 +167,10 @@ namespace CYDERIO.Tests
                 Assert.Equal(5, points.Length);
                 Assert.Equal("139.636667,35.451667,0", points[0]);
 
-                Assert.Equal(1, Dismiss(() => new LogErase(null).Start(null)));
+                using (FormOptionGPSSetup page = new FormOptionGPSSetup())
+                {
+                    Assert.Equal(2, Dismiss(() => Click(page, "buttonOptionGPSSetupErase_Click")));
+                }
                 Assert.Equal("", Transfer(radio, "empty.nmea"));
             }
         }
@@ -158,9 +193,16 @@ namespace CYDERIO.Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
+        private static readonly Dictionary<Type, string> Start = new Dictionary<Type, string>
+        {
+            { typeof(FormProgramToRadio), "buttonProgramToRadioStart" },
+            { typeof(FormReadFromRadio), "buttonReadFromRadioStart" },
+            { typeof(FormRegisterATISCode), "buttonRegisterATISCodeOK" },
+        };
+
         /// <summary>
-        /// Runs a job that opens modal dialogs: confirms FormRegisterATISCode and closes message boxes.
-        /// Returns the number of message boxes.
+        /// Runs a job that opens modal dialogs: presses Start (OK) on the radio dialogs and answers Yes to
+        /// message boxes. Returns the number of message boxes.
         /// </summary>
         internal static int Dismiss(Action job)
         {
@@ -174,11 +216,13 @@ namespace CYDERIO.Tests
                         if (f.GetType().Name == "MessageBoxForm")
                         {
                             boxes++;
-                            f.Close();
+                            f.DialogResult = DialogResult.Yes;
                         }
-                        else if (f is FormRegisterATISCode && f.Visible)
+                        else if (f.Visible && Start.ContainsKey(f.GetType()))
                         {
-                            ((Button)f.Controls.Find("buttonRegisterATISCodeOK", true)[0]).PerformClick();
+                            // Posted, not clicked here: Mono doesn't tick a timer again while its handler runs.
+                            Button start = (Button)f.Controls.Find(Start[f.GetType()], true)[0];
+                            f.BeginInvoke((Action)start.PerformClick);
                         }
                     }
                 };
@@ -197,6 +241,7 @@ namespace CYDERIO.Tests
             private readonly object _savedPort;
             internal readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             internal readonly string Port;
+            internal int Id { get { return _process.Id; } }
 
             internal Radio(byte[] image, [CallerFilePath] string here = "")
             {
@@ -219,7 +264,8 @@ namespace CYDERIO.Tests
             {
                 if (!_process.HasExited)
                 {
-                    Process.Start("kill", _process.Id.ToString()).WaitForExit();
+                    Process.Start("kill", "-TERM " + Id).WaitForExit();
+                    Process.Start("kill", "-CONT " + Id).WaitForExit();
                     _process.WaitForExit();
                 }
                 return File.ReadAllBytes(Path.Combine(Dir, "radio.dat"));

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -16,7 +14,6 @@ namespace CYDERIO.Tests
         [Fact]
         public void ResourcesLoadThroughTheProgramsCode()
         {
-            Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
             using (FormProgramToRadio form = new FormProgramToRadio())
             {
                 Assert.False(string.IsNullOrEmpty(form.Text));

@@ -43,40 +43,40 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J39: a usable flag changed on the advanced page is in the data, and the scrambler setting
-        // there shows the scrambler columns of the CH group tables.
+        // J39: a usable flag changed on the advanced page is in the data and shows or hides its tree node,
+        // and the scrambler setting there shows the scrambler columns of the CH group tables.
         [Fact]
-        public void AdvancedSetupStoresUsableFlagsAndScrambler()
+        public void AdvancedSetupFlagsReachDataTreeAndTables()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
-            bool usable = Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.UsableCHGroup2));
-            using (FormAdvancedSetup form = new FormAdvancedSetup())
+            using (MainFrame frame = ChannelPagesTests.Host(YCE07Resources.Menu04))
             {
-                form.Refresh();
-                ((ComboBox)form.Controls.Find("comboBoxAdvancedSetupCHGroup2", true)[0]).SelectedItem = Enum.GetName(typeof(YCE07Utility.UsableCHGroup), Convert.ToInt32(!usable));
-                Assert.Equal(!usable, Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.UsableCHGroup2)));
+                TreeView tree = ChannelPagesTests.Tree(frame);
+                ComboBox exp = (ComboBox)frame.Controls.Find("comboBoxAdvancedSetupEXPCHGroup", true)[0];
+                exp.SelectedItem = YCE07Utility.UsableCHGroup.ON.ToString();
+                Assert.True((bool)dm.GetData(DataManager.DataManagerID.UsableEXPCH));
+                Assert.NotNull(tree.Nodes[YCE07Resources.Menu05]);
+                exp.SelectedItem = YCE07Utility.UsableCHGroup.OFF.ToString();
+                Assert.Null(tree.Nodes[YCE07Resources.Menu05]);
 
-                ((ComboBox)form.Controls.Find("comboBoxAdvancedSetupScrambler", true)[0]).SelectedItem = Enum.GetName(typeof(YCE07Utility.Scrambler), 1);
-            }
-            using (FormChannelsSetupCHGroup3 form = new FormChannelsSetupCHGroup3())
-            {
-                form.Refresh();
-                Assert.True(((DataGridView)form.Controls.Find("dataGridViewChannelsSetupCHGroup3", true)[0]).Columns["columnChannelsSetupCHGroup3ScramblerType"].Visible);
+                ((ComboBox)frame.Controls.Find("comboBoxAdvancedSetupScrambler", true)[0]).SelectedItem = YCE07Utility.Scrambler.ON.ToString();
+                ChannelPagesTests.Select(frame, YCE07Resources.Menu01_04_03);
+                Assert.True(((DataGridView)frame.Controls.Find("dataGridViewChannelsSetupCHGroup3", true)[0]).Columns["columnChannelsSetupCHGroup3ScramblerType"].Visible);
             }
         }
 
-        // J46: ATIS Enable is stored as the flag the tree and the ATIS page follow.
+        // J46: ATIS Enable on the advanced ATIS page is stored and the ATIS setup node follows it.
         [Fact]
-        public void AdvancedAtisSetupStoresAtisEnable()
+        public void AdvancedAtisSetupStoresAtisEnableAndTheTreeFollows()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
-            bool enable = Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.ATISEnable));
-            using (FormAdvancedATISSetup form = new FormAdvancedATISSetup())
+            dm.SetData(DataManager.DataManagerID.ATISEnable, false);
+            using (MainFrame frame = ChannelPagesTests.Host(YCE07Resources.Menu04_02))
             {
-                form.Refresh();
-                ((ComboBox)form.Controls.Find("comboBoxAdvancedATISSetupATISEnable", true)[0]).SelectedItem = Enum.GetName(typeof(YCE07Utility.ATISEnable), Convert.ToInt32(!enable));
+                ((ComboBox)frame.Controls.Find("comboBoxAdvancedATISSetupATISEnable", true)[0]).SelectedItem = YCE07Utility.ATISEnable.ON.ToString();
+                Assert.True((bool)dm.GetData(DataManager.DataManagerID.ATISEnable));
+                Assert.NotEmpty(ChannelPagesTests.Tree(frame).Nodes.Find(YCE07Resources.Menu01_09, true));
             }
-            Assert.Equal(!enable, Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.ATISEnable)));
         }
     }
 }
