@@ -3,49 +3,12 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static CYDERIO.Tests.Support;
 
 namespace CYDERIO.Tests
 {
     public class ChannelPagesTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        // The main window in dealer mode, with the tree node of the given name selected.
-        internal static MainFrame Host(string node)
-        {
-            MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO);
-            frame.Show();
-            frame.Initialize();
-            Select(frame, node);
-            return frame;
-        }
-
-        internal static TreeView Tree(MainFrame frame)
-        {
-            return Find<TreeView>(frame, "treeViewStart");
-        }
-
-        internal static void Select(MainFrame frame, string node)
-        {
-            Tree(frame).SelectedNode = Tree(frame).Nodes.Find(node, true)[0];
-        }
-
-        // The page the main window shows.
-        internal static Form Shown(MainFrame frame)
-        {
-            foreach (Control page in Find<Panel>(frame, "panelStartB").Controls)
-            {
-                if (page.Visible && page is Form)
-                {
-                    return (Form)page;
-                }
-            }
-            return null;
-        }
-
         // J18: a cell edit in a CH group table is written to that group's ChannelData.
         [Fact]
         public void ChGroupTableEditReachesChannelData()
@@ -178,7 +141,7 @@ namespace CYDERIO.Tests
 
                 Assert.IsType<FormEXPChannels>(Shown(frame));
                 Assert.Equal("ABC", ((List<EXPChannelData>)dm.GetData(DataManager.DataManagerID.ListEXPChannels))[0].ChannelName.Trim());
-                Assert.Equal(1, Tree(frame).Nodes[YCE07Resources.Menu05].Nodes.Count);
+                Assert.Single(Tree(frame).Nodes[YCE07Resources.Menu05].Nodes);
                 Assert.NotEmpty(Tree(frame).Nodes.Find(YCE07Resources.Menu01_04_05, true));
 
                 Delete(Shown(frame), "deleteEXPChannels", 0);
@@ -220,23 +183,6 @@ namespace CYDERIO.Tests
         }
 
         // Adds a channel the way FormEXPChannelsEdit / FormRGChannelsEdit store one and returns its index.
-        private static int AddChannel(DataManager dm, EXPChannelData data, char ch)
-        {
-            data.CH1 = ch;
-            data.FrequencyRX = "157000";
-            data.ChannelName = "CH" + ch;
-            data.Enable = true;
-            if (data is SPChannelData)
-            {
-                dm.SetSPChannelData((SPChannelData)data);
-            }
-            else
-            {
-                dm.SetEXPChannelData(data);
-            }
-            return data.Index;
-        }
-
         // The DELETE button asks first; the list page's own delete step runs behind that question.
         private static void Delete(Form page, string method, int index)
         {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static CYDERIO.Tests.Support;
 
 namespace CYDERIO.Tests
 {
@@ -13,54 +14,6 @@ namespace CYDERIO.Tests
     /// </summary>
     public class DSCPagesTests
     {
-        /// <summary>The page MainFrame shows.</summary>
-        internal static Form Shown(MainFrame frame)
-        {
-            return (Form)typeof(MainFrame).GetField("_DispForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
-        }
-
-        internal static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>Clicks a button of the shown page, answering every message box it opens.</summary>
-        internal static void Click(MainFrame frame, string button, DialogResult answer = DialogResult.Yes)
-        {
-            Button b = Find<Button>(Shown(frame), button);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        f.DialogResult = answer;
-                    }
-                };
-                timer.Start();
-                b.PerformClick();
-            }
-        }
-
-        /// <summary>The main window, started as YCE07Main starts it, showing a page as the tree does.</summary>
-        internal static MainFrame Open(string page)
-        {
-            MainFrame frame = new MainFrame(YCE07Utility.GetDataManager().StartupMode);
-            frame.Show();
-            frame.Initialize();
-            frame.UpdateDisplay(page);
-            return frame;
-        }
-
-        /// <summary>The data as the program saves it (MainFrame.createSaveData) and opens it again.</summary>
-        internal static DataManager Saved(MainFrame frame)
-        {
-            byte[] file = (byte[])typeof(MainFrame).GetMethod("createSaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frame, null);
-            DataManager dm = new DataManager(YCE07Utility.GetDataManager().StartupMode);
-            dm.SetMemory(0, file);
-            return dm;
-        }
-
         // J40: each kind of DSC setting (dictionary, bool dictionary, enum) is stored at once.
         [Fact]
         public void DscSetupStoresItsSettings()

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static CYDERIO.Tests.Support;
 
 namespace CYDERIO.Tests
 {
@@ -11,50 +12,6 @@ namespace CYDERIO.Tests
     /// </summary>
     public class LogPagesTests
     {
-        /// <summary>The main window showing a page, as the tree shows it.</summary>
-        internal static MainFrame Open(string page)
-        {
-            DataManager dm = YCE07Utility.GetDataManager();
-            MainFrame frame = new MainFrame(dm.StartupMode);
-            // The model and region checks that YCE07Main's start leaves; the save reads them.
-            frame.SetModel(((YCE07Utility.ModelTypes)dm.CurrentModel).ToString());
-            frame.SetDestination(dm.CurrentDestination);
-            frame.Show();
-            frame.UpdateDisplay(page);
-            return frame;
-        }
-
-        internal static T Find<T>(MainFrame frame, string name) where T : Control
-        {
-            Form page = (Form)typeof(MainFrame).GetField("_DispForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
-            return (T)page.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>Clicks a button of the shown page, answering Yes to every message box.</summary>
-        internal static void Click(MainFrame frame, string button)
-        {
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        f.DialogResult = DialogResult.Yes;
-                    }
-                };
-                timer.Start();
-                Find<Button>(frame, button).PerformClick();
-            }
-        }
-
-        /// <summary>The data as the program saves it (MainFrame.createSaveData) and opens it again.</summary>
-        internal static DataManager Saved(MainFrame frame)
-        {
-            DataManager dm = new DataManager(YCE07Utility.StartupMode.CYDERIO);
-            dm.SetMemory(0, (byte[])typeof(MainFrame).GetMethod("createSaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frame, null));
-            return dm;
-        }
-
         /// <summary>A log record whose calling (or distress ship) MMSI is 21100000n.</summary>
         private static byte[] Record(int n)
         {
@@ -102,7 +59,7 @@ namespace CYDERIO.Tests
                 Assert.True(dm.Edited);
                 DataManager saved = Saved(frame);
                 IList logs = (IList)saved.GetData(id);
-                Assert.Equal(1, logs.Count);
+                Assert.Single(logs);
                 Assert.Equal(Record(1), ((TransmittedLogData)logs[0]).LogByteData.Take(64));
                 Assert.All(saved.BinaryData.Skip(position + 64).Take(128), b => Assert.Equal(0xFF, b));
             }

@@ -49,9 +49,9 @@ namespace CYDERIO.Tests
         public void AdvancedSetupFlagsReachDataTreeAndTables()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
-            using (MainFrame frame = ChannelPagesTests.Host(YCE07Resources.Menu04))
+            using (MainFrame frame = Support.Host(YCE07Resources.Menu04))
             {
-                TreeView tree = ChannelPagesTests.Tree(frame);
+                TreeView tree = Support.Tree(frame);
                 ComboBox exp = (ComboBox)frame.Controls.Find("comboBoxAdvancedSetupEXPCHGroup", true)[0];
                 exp.SelectedItem = YCE07Utility.UsableCHGroup.ON.ToString();
                 Assert.True((bool)dm.GetData(DataManager.DataManagerID.UsableEXPCH));
@@ -60,7 +60,7 @@ namespace CYDERIO.Tests
                 Assert.Null(tree.Nodes[YCE07Resources.Menu05]);
 
                 ((ComboBox)frame.Controls.Find("comboBoxAdvancedSetupScrambler", true)[0]).SelectedItem = YCE07Utility.Scrambler.ON.ToString();
-                ChannelPagesTests.Select(frame, YCE07Resources.Menu01_04_03);
+                Support.Select(frame, YCE07Resources.Menu01_04_03);
                 Assert.True(((DataGridView)frame.Controls.Find("dataGridViewChannelsSetupCHGroup3", true)[0]).Columns["columnChannelsSetupCHGroup3ScramblerType"].Visible);
             }
         }
@@ -71,11 +71,11 @@ namespace CYDERIO.Tests
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
             dm.SetData(DataManager.DataManagerID.ATISEnable, false);
-            using (MainFrame frame = ChannelPagesTests.Host(YCE07Resources.Menu04_02))
+            using (MainFrame frame = Support.Host(YCE07Resources.Menu04_02))
             {
                 ((ComboBox)frame.Controls.Find("comboBoxAdvancedATISSetupATISEnable", true)[0]).SelectedItem = YCE07Utility.ATISEnable.ON.ToString();
                 Assert.True((bool)dm.GetData(DataManager.DataManagerID.ATISEnable));
-                Assert.NotEmpty(ChannelPagesTests.Tree(frame).Nodes.Find(YCE07Resources.Menu01_09, true));
+                Assert.NotEmpty(Support.Tree(frame).Nodes.Find(YCE07Resources.Menu01_09, true));
             }
         }
     }

@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 
 namespace CYDERIO.Tests
 {
@@ -34,6 +37,92 @@ namespace CYDERIO.Tests
             dataManager.CurrentModel = modelCode;
             YCE07Utility.SetDataManager(dataManager);
             return dataManager;
+        }
+
+        /// <summary>The main window as YCE07Main starts it, showing a page as the tree does.</summary>
+        internal static MainFrame Open(string page)
+        {
+            MainFrame frame = new MainFrame(YCE07Utility.GetDataManager().StartupMode);
+            frame.Show();
+            frame.Initialize();
+            frame.UpdateDisplay(page);
+            return frame;
+        }
+
+        /// <summary>The main window as YCE07Main starts it, with the tree node of the given name selected.</summary>
+        internal static MainFrame Host(string node)
+        {
+            MainFrame frame = new MainFrame(YCE07Utility.GetDataManager().StartupMode);
+            frame.Show();
+            frame.Initialize();
+            Select(frame, node);
+            return frame;
+        }
+
+        internal static TreeView Tree(MainFrame frame)
+        {
+            return Find<TreeView>(frame, "treeViewStart");
+        }
+
+        internal static void Select(MainFrame frame, string node)
+        {
+            Tree(frame).SelectedNode = Tree(frame).Nodes.Find(node, true)[0];
+        }
+
+        /// <summary>The page MainFrame shows.</summary>
+        internal static Form Shown(MainFrame frame)
+        {
+            return (Form)typeof(MainFrame).GetField("_DispForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
+        }
+
+        internal static T Find<T>(Control control, string name) where T : Control
+        {
+            return (T)control.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks a button of the shown page, answering every message box it opens.</summary>
+        internal static void Click(MainFrame frame, string button, DialogResult answer = DialogResult.Yes)
+        {
+            Button b = Find<Button>(Shown(frame), button);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        f.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                b.PerformClick();
+            }
+        }
+
+        /// <summary>The data as the program saves it (MainFrame.createSaveData) and opens it again.</summary>
+        internal static DataManager Saved(MainFrame frame)
+        {
+            byte[] file = (byte[])typeof(MainFrame).GetMethod("createSaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frame, null);
+            DataManager dm = new DataManager(YCE07Utility.GetDataManager().StartupMode);
+            dm.SetMemory(0, file);
+            return dm;
+        }
+
+        /// <summary>Stores a new EXP or RG (SP) channel with the label ch and returns its index.</summary>
+        internal static int AddChannel(DataManager dm, EXPChannelData data, char ch)
+        {
+            data.CH1 = ch;
+            data.FrequencyRX = "157000";
+            data.ChannelName = "CH" + ch;
+            data.Enable = true;
+            if (data is SPChannelData)
+            {
+                dm.SetSPChannelData((SPChannelData)data);
+            }
+            else
+            {
+                dm.SetEXPChannelData(data);
+            }
+            return data.Index;
         }
     }
 }

@@ -15,9 +15,9 @@ namespace CYDERIO.Tests
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
             int used = dm.getChannelDataList(2).Count;
-            using (MainFrame frame = LogPagesTests.Open("FormUsableChannelsCHGroup2"))
+            using (MainFrame frame = Support.Open("FormUsableChannelsCHGroup2"))
             {
-                DataGridView grid = LogPagesTests.Find<DataGridView>(frame, "dataGridViewUsableChannels");
+                DataGridView grid = Support.Find<DataGridView>(frame, "dataGridViewUsableChannels");
                 Assert.Equal(used, grid.Rows.Count);
 
                 grid.Rows[3].Cells["columnUsableChannelsEnable"].Value = false;
@@ -33,7 +33,7 @@ namespace CYDERIO.Tests
                 row.Cells["columnUsableChannelsSIMPDUP"].Value = YCE07Utility.UsableCHFreqSIMPDUP.SIMP.ToString();
                 row.Cells["columnUsableChannelsChannelName"].Value = "PORT";
 
-                ChannelData saved = LogPagesTests.Saved(frame).GetChannelData(2, 0);
+                ChannelData saved = Support.Saved(frame).GetChannelData(2, 0);
                 Assert.Equal(YCE07Utility.TXPO_LOW_VALUE, saved.TXPO);
                 Assert.Equal((int)YCE07Utility.PUP.ON, saved.PUP);
                 Assert.Equal("PORT", saved.DealerName);
@@ -45,15 +45,15 @@ namespace CYDERIO.Tests
         public void WeatherPageChangesReachTheWeatherChannels()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
-            using (MainFrame frame = LogPagesTests.Open("FormUsableChannelsWXCHGroup"))
+            using (MainFrame frame = Support.Open("FormUsableChannelsWXCHGroup"))
             {
-                DataGridView grid = LogPagesTests.Find<DataGridView>(frame, "dataGridViewUsableChannelsWX");
+                DataGridView grid = Support.Find<DataGridView>(frame, "dataGridViewUsableChannelsWX");
                 Assert.Equal(((List<WeatherChannelData>)dm.GetData(DataManager.DataManagerID.WeatherChannelALL)).Count, grid.Rows.Count);
 
                 grid.Rows[2].Cells["columnUsableChannelsWXEnable"].Value = false;
                 grid.Rows[4].Cells["columnUsableChannelsWXChannelName"].Value = "NOAA";
 
-                List<WeatherChannelData> saved = (List<WeatherChannelData>)LogPagesTests.Saved(frame).GetData(DataManager.DataManagerID.WeatherChannelALL);
+                List<WeatherChannelData> saved = (List<WeatherChannelData>)Support.Saved(frame).GetData(DataManager.DataManagerID.WeatherChannelALL);
                 Assert.False(saved[2].Enable);
                 Assert.Equal("NOAA", saved[4].DealerName);
                 Assert.DoesNotContain((List<WeatherChannelData>)dm.GetData(DataManager.DataManagerID.WeatherChannel), w => w.Address == 3);

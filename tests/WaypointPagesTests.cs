@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using static CYDERIO.Tests.DSCPagesTests;
+using static CYDERIO.Tests.Support;
 
 namespace CYDERIO.Tests
 {

@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static CYDERIO.Tests.Support;
+
+namespace CYDERIO.Tests
+{
+    /// <summary>
+    /// J1, J17, J4-J6: the main window's tree reaches every page, and a document saved from the
+    /// File menu comes back with Open.
+    /// </summary>
+    public class MainFrameTests
+    {
+        private static IEnumerable<TreeNode> all(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in all(node.Nodes))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        /// <summary>Runs a menu item, typing the path into the file dialog it opens.</summary>
+        private static void fileMenu(MainFrame frame, string item, string path)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        Control name = all(dialog).OfType<ComboBox>().FirstOrDefault(c => c.Focused || c.ContainsFocus);
+                        Button ok = all(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                        if (name != null && ok != null)
+                        {
+                            name.Text = path;
+                            ok.PerformClick();
+                        }
+                    }
+                };
+                timer.Start();
+                ((ToolStripMenuItem)typeof(MainFrame).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame)).PerformClick();
+            }
+        }
+
+        private static IEnumerable<Control> all(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in all(child))
+                {
+                    yield return grandChild;
+                }
+            }
+        }
+
+        // J1/J17: in the dealer edition with every group usable, the tree (with its RG root and EXP
+        // channel nodes) opens every page it maps.
+        [Fact]
+        public void DealerTreeOpensEveryPage()
+        {
+            DataManager dm = LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            foreach (DataManager.DataManagerID id in new[] { DataManager.DataManagerID.UsableCHGroup1, DataManager.DataManagerID.UsableCHGroup2, DataManager.DataManagerID.UsableCHGroup3, DataManager.DataManagerID.UsableWXCH, DataManager.DataManagerID.UsableEXPCH, DataManager.DataManagerID.UsableSPCH, DataManager.DataManagerID.ATISEnable })
+            {
+                dm.SetData(id, true);
+            }
+            AddChannel(dm, dm.GetNewEXPChannelData(), 'E');
+            AddChannel(dm, dm.GetNewSPChannelData(), 'R');
+
+            HashSet<string> shown = new HashSet<string>();
+            using (MainFrame frame = Host(YCE07Resources.Menu01))
+            {
+                foreach (TreeNode node in all(Tree(frame).Nodes).ToList())
+                {
+                    Tree(frame).SelectedNode = node;
+                    shown.Add(Shown(frame).GetType().Name);
+                }
+            }
+            string[] pages =
+            {
+                "FormSetupMenu", "FormDSCSetup", "FormIndividualDirectory", "FormGroupDirectory", "FormGMSetup",
+                "FormWaypointSetup", "FormWaypointDirectory", "FormRouteDirectory", "FormChannelsSetup",
+                "FormChannelsSetupCHGroup1", "FormChannelsSetupCHGroup2", "FormChannelsSetupCHGroup3",
+                "FormChannelsSetupSPCHGroup", "FormChannelsSetupWXCHGroup", "FormChannelsSetupEXPCHGroup",
+                "FormGPSSetup", "FormOptionGPSSetup", "FormAISSetup", "FormNMEA2000Setup", "FormATISSetup",
+                "FormConfiguration", "FormDSCLogData", "FormTransmittedLogs", "FormRXDistressLogs",
+                "FormRXOtherCallLogs", "FormGPSLogData", "FormAdvancedSetup", "FormAdvancedDSCSetup",
+                "FormAdvancedATISSetup", "FormAdvancedUsableChannels", "FormUsableChannelsCHGroup1",
+                "FormUsableChannelsCHGroup2", "FormUsableChannelsCHGroup3", "FormUsableChannelsWXCHGroup",
+                "FormRGChannels", "FormRGChannelsEdit", "FormEXPChannels", "FormEXPChannelsEdit"
+            };
+            Assert.Empty(pages.Except(shown));
+        }
+
+        // J5/J4: a setting changed on a page and saved through Save As is there again after New
+        // and Open.
+        [Fact]
+        public void SettingSavedFromTheFileMenuComesBackWithOpen()
+        {
+            DataManager dm = LoadDefault(YCE07Utility.StartupMode.CYDERIO, "EXP");
+            string path = Path.Combine(Path.GetTempPath(), "cyderio-mainframe-test.dat");
+            File.Delete(path);
+            using (MainFrame frame = Open("FormConfiguration"))
+            {
+                ComboBox contrast = Find<ComboBox>(Shown(frame), "comboBoxConfigurationContrast");
+                contrast.SelectedIndex = (contrast.SelectedIndex + 1) % contrast.Items.Count;
+                object chosen = YCE07Utility.GetDataManager().GetData(DataManager.DataManagerID.Contrast);
+
+                fileMenu(frame, "toolStripMenuItemSaveAs", path);
+                Assert.Equal(YCE07Utility.MemoryMapSize, new FileInfo(path).Length);
+
+                ((ToolStripMenuItem)typeof(MainFrame).GetField("toolStripMenuItemNew", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame)).PerformClick();
+                Assert.NotEqual(chosen, YCE07Utility.GetDataManager().GetData(DataManager.DataManagerID.Contrast));
+
+                fileMenu(frame, "toolStripMenuItemOpen", path);
+                Assert.Equal(chosen, YCE07Utility.GetDataManager().GetData(DataManager.DataManagerID.Contrast));
+                Assert.EndsWith(" - " + Path.GetFileName(path), frame.Text);
+            }
+            File.Delete(path);
+        }
+    }
+}
