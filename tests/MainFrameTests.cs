@@ -107,6 +107,9 @@ namespace CYDERIO.Tests
             DataManager dm = LoadDefault(YCE07Utility.StartupMode.CYDERIO, "EXP");
             string path = Path.Combine(Path.GetTempPath(), "cyderio-mainframe-test.dat");
             File.Delete(path);
+            // The dialogs start in the last save folder; with none stored they use the entry
+            // assembly's folder, which a test host doesn't have.
+            YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.SavePathData, Path.GetTempPath());
             using (MainFrame frame = Open("FormConfiguration"))
             {
                 ComboBox contrast = Find<ComboBox>(Shown(frame), "comboBoxConfigurationContrast");
