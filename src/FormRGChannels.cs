@@ -71,6 +71,14 @@ namespace CYDERIO
 
             controlButtons();
 
+            // FormRGChannelsEdit returns here after a save: the tree's RG nodes follow the list.
+            MainFrame frame = this.ParentForm as MainFrame;
+            if (frame != null)
+            {
+                frame.SetSPChannelsSubNode();
+                frame.UpdateSPCHCloneNode();
+            }
+
             _Initializing = false;
 
             base.Refresh();

@@ -166,6 +166,7 @@ namespace CYDERIO.Tests
 
                 Assert.IsType<FormRGChannels>(Shown(frame));
                 Assert.Equal(1, Find<DataGridView>(frame, "dataGridViewRGChannels").Rows.Count);
+                Assert.Single(Tree(frame).Nodes[YCE07Resources.Menu06].Nodes);
                 Assert.Equal("ABC", ((List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels))[0].ChannelName.Trim());
 
                 Delete(Shown(frame), "deleteRGChannels", 0);
