@@ -498,6 +498,30 @@ namespace CYDERIO
             writeEXPChannelData(_SPChannelIDs, data);
         }
 
+        /// <summary>
+        /// Before EXP or SP channels are deleted: channel n of that band is channel number
+        /// channelBase + n + 1, so the presets holding a deleted one are cleared (later ones move
+        /// down) and LastChannel / marineEXPChannel pointing at it go back to the distress channel.
+        /// Done from the highest index down, so the renumbering doesn't shift a channel still to go.
+        /// </summary>
+        internal void DeleteChannelReferences(List<int> indexList, int channelBase)
+        {
+            List<int> descending = new List<int>(indexList);
+            descending.Sort((x, y) => y.CompareTo(x));
+            foreach (int index in descending)
+            {
+                int channelNumber = channelBase + index + 1;
+                DeletePresetChannel(channelNumber, 0);
+                foreach (DataManagerID id in new DataManagerID[] { DataManagerID.LastChannel, DataManagerID.marineEXPChannel })
+                {
+                    if ((int)GetData(id) == channelNumber)
+                    {
+                        SetData(id, YCE07Utility.GetDistressChannel() + 1);
+                    }
+                }
+            }
+        }
+
         internal int GetNewSPChannelDataIndex()
         {
             return getNewIndex(_SPChannelIDs, YCE07Utility.MaxSPChannelsCount);

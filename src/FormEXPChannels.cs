@@ -194,22 +194,7 @@ namespace CYDERIO
         private void deleteEXPChannels(List<int> indexList)
         {
             DataManager dataManager = YCE07Utility.GetDataManager();
-
-            // 後ろから処理すると、詰めた番号がまだ削除していないCHの番号とずれない
-            List<int> descending = new List<int>(indexList);
-            descending.Sort((x, y) => y.CompareTo(x));
-            foreach (int index in descending)
-            {
-                int channelNumber = 128 + index + 1;
-                dataManager.DeletePresetChannel(channelNumber, 0);
-                foreach (DataManager.DataManagerID id in new DataManager.DataManagerID[] { DataManager.DataManagerID.LastChannel, DataManager.DataManagerID.marineEXPChannel })
-                {
-                    if ((int)dataManager.GetData(id) == channelNumber)
-                    {
-                        dataManager.SetData(id, YCE07Utility.GetDistressChannel() + 1);
-                    }
-                }
-            }
+            dataManager.DeleteChannelReferences(indexList, 128);
 
             dataManager.DeleteEXPChannelData(indexList);
 
