@@ -94,6 +94,9 @@ namespace CYDERIO {
 			return true;
 		}
 
+		// Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+		protected override void OnEnabledChanged(EventArgs e) { }
+
 		// ==============================================================
 		// 他フォームから戻ってきた時には常に呼び出す
 		// ==============================================================

@@ -51,6 +51,9 @@ namespace CYDERIO
             _Initializing = false;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// 画面の更新(YCE07共通)
         /// </summary>

@@ -7,6 +7,9 @@ namespace CYDERIO
     {
         #region パブリック メソッド
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// 表示を更新します。
         /// </summary>

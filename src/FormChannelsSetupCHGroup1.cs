@@ -35,6 +35,9 @@ namespace CYDERIO
 	#region Implement IFormBase
 	public int SelectedDataIndex { get; set; }
 
+	// Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+	protected override void OnEnabledChanged(EventArgs e) { }
+
 	/// <summary>
 	/// 画面全体を再表示させる時にコールされます
 	/// </summary>

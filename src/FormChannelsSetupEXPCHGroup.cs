@@ -40,6 +40,9 @@ namespace CYDERIO
             _Initializing = false;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         public override void Refresh()
         {
             // With -1 no row is reselected and the saved scroll position is not restored.

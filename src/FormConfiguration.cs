@@ -201,6 +201,9 @@ namespace CYDERIO
 			comboBoxConfigurationKeyGroup4_3.DataSource = new BindingSource(sourceSet, null);
 		}
 
+		// Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+		protected override void OnEnabledChanged(EventArgs e) { }
+
 		//　データマネージャーに記憶されているデータでフォームを更新すべきときの処理
 		public override void Refresh()
 		{

@@ -93,6 +93,9 @@ namespace CYDERIO
             _EnumComboIDs.Add(comboBox, new KeyValuePair<DataManager.DataManagerID, Type>(id, enumType));
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// 画面の更新(YCE07共通)
         /// </summary>

@@ -42,6 +42,9 @@ namespace CYDERIO
             this._DirectoryForm = directoryForm;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// 各フォームの表示内容を再取得して描画
         /// </summary>

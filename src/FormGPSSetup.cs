@@ -68,6 +68,9 @@ namespace CYDERIO {
 			_Initializing = false;
 		}
 		
+		// Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+		protected override void OnEnabledChanged(EventArgs e) { }
+
 		public override void Refresh() {
 			// Every SelectedValue or SelectedItem assignment below raises SelectedIndexChanged.
 			// The flag stops those handlers from writing the loaded values straight back into the

@@ -27,6 +27,9 @@ namespace CYDERIO
             this._Initializing = false;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// 再描画
         /// </summary>

@@ -50,6 +50,9 @@ namespace CYDERIO
             _Initializing = false;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// この画面を表示するタイミングで
         /// このメソッドをコールしてくれます。

@@ -21,6 +21,9 @@ namespace CYDERIO
             _Initializing = false;
         }
 
+        // Mono disables every open form around a dialog, and the base then calls Refresh, which would reload this page.
+        protected override void OnEnabledChanged(EventArgs e) { }
+
         /// <summary>
         /// ログを読み直して一覧を作り直す。
         /// </summary>

@@ -175,11 +175,16 @@ namespace CYDERIO.Tests
             }
         }
 
+        // A refused RX frequency only brings its message: the page keeps what was typed. Then a valid one is saved.
         private static void Save(Form edit, string ch, string rx, string name, string save)
         {
             Find<Control>(edit, ch).Text = "A";
-            Find<Control>(edit, rx).Text = "157000";
+            Find<Control>(edit, rx).Text = "161800";
             Find<Control>(edit, name).Text = "ABC";
+            string[] typed = { Find<Control>(edit, ch).Text, Find<Control>(edit, rx).Text, Find<Control>(edit, name).Text };
+            Assert.Equal(1, RadioLinkTests.Dismiss(Find<Button>(edit, save).PerformClick));
+            Assert.Equal(typed, new[] { Find<Control>(edit, ch).Text, Find<Control>(edit, rx).Text, Find<Control>(edit, name).Text });
+            Find<Control>(edit, rx).Text = "157000";
             Find<Button>(edit, save).PerformClick();
         }
 

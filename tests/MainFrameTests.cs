@@ -99,6 +99,34 @@ namespace CYDERIO.Tests
             Assert.Empty(pages.Except(shown));
         }
 
+        // Under Mono a dialog disables every open form: the pages are neither reloaded nor brought back by it. A channel
+        // table shown before stays hidden, and an AIS antenna value typed and saved at once is in the file.
+        [Fact]
+        public void DialogLeavesThePagesAsTheyAre()
+        {
+            LoadDefault(YCE07Utility.StartupMode.CYDERIO).SetData(DataManager.DataManagerID.Transponder, 1);
+            string path = Path.Combine(Path.GetTempPath(), "cyderio-dialog-test.dat");
+            File.Delete(path);
+            YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.SavePathData, Path.GetTempPath());
+            using (MainFrame frame = Host(YCE07Resources.Menu01_04_01))
+            {
+                Form table = Shown(frame);
+                Select(frame, YCE07Resources.Menu01_06);
+                Control antenna = Find<Control>(Shown(frame), "textBoxAISSetupGPSAntennaLocationB");
+                frame.Activate();
+                antenna.Focus();
+                antenna.Text = "44";
+
+                fileMenu(frame, "toolStripMenuItemSaveAs", path);
+                Assert.False(table.Visible);
+                Assert.Equal("44", antenna.Text);
+                DataManager saved = new DataManager(YCE07Utility.StartupMode.CYDERIO);
+                saved.SetMemory(0, File.ReadAllBytes(path));
+                Assert.Equal(44, saved.GetData(DataManager.DataManagerID.GPSAntennaLocationB));
+            }
+            File.Delete(path);
+        }
+
         // J5/J4: a setting changed on a page and saved through Save As is there again after New
         // and Open.
         [Fact]

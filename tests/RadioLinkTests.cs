@@ -122,25 +122,28 @@ namespace CYDERIO.Tests
             }
         }
 
-        // Without a radio the write never starts: the code and counters go back. With one, the ATIS area is written.
+        // Without a radio the write never starts: the code and counters go back. With one, the code typed on the ATIS page
+        // (as MainFrame shows it) is registered: the ATIS area is written and the page shows the code.
         [Fact]
         public void ATISCodeRegistrationWritesItsAreaOrRevertsWithoutARadio()
         {
             DataManager dm = Support.LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            dm.SetData(DataManager.DataManagerID.ATISEnable, true);
             byte[] document = (byte[])dm.BinaryData.Clone();
             using (Radio radio = new Radio(dm.BinaryData))
-            using (FormATISSetup page = new FormATISSetup())
+            using (MainFrame frame = Support.Host(YCE07Resources.Menu01_09))
             {
-                page.Refresh();
-                page.Controls.Find("atisTextBoxATISCode", true)[0].Text = "1234567890";
+                TextBox code = Support.Find<TextBox>(Support.Shown(frame), "atisTextBoxATISCode");
+                code.Text = "9211234567";
                 YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, Path.Combine(radio.Dir, "none"));
-                Assert.Equal(1, Dismiss(() => Click(page, "buttonATISSetupSaveSTISCode_Click")));
+                Assert.Equal(1, Dismiss(Support.Find<Button>(Support.Shown(frame), "buttonATISSetupSaveSTISCode").PerformClick));
                 Assert.Equal(document, dm.BinaryData);
 
                 YCE07Utility.SetRegistoryData(YCE07Utility.RegistoryDataType.COMPort, radio.Port);
-                page.Controls.Find("atisTextBoxATISCode", true)[0].Text = "1234567890";
-                Assert.Equal(1, Dismiss(() => Click(page, "buttonATISSetupSaveSTISCode_Click")));
-                Assert.Equal("1234567890", dm.GetData(DataManager.DataManagerID.ATISCode));
+                code.Text = "9211234567";
+                Assert.Equal(1, Dismiss(Support.Find<Button>(Support.Shown(frame), "buttonATISSetupSaveSTISCode").PerformClick));
+                Assert.Equal("9211234567", dm.GetData(DataManager.DataManagerID.ATISCode));
+                Assert.Equal("9211234567", code.Text);
                 byte[] saved = radio.Stop();
                 Assert.NotEqual(document.Skip(1030).Take(5), saved.Skip(1030).Take(5));
                 foreach (WriteArea area in YCE07Utility.WriteAreaTableForATISCode)
