@@ -29,6 +29,7 @@ namespace CYDERIO
 	    columnChannelsSetupCHGroup1ScramblerCode.DisplayMember = "Value";
 	    columnChannelsSetupCHGroup1ScramblerCode.ValueMember = "Key";
 	    columnChannelsSetupCHGroup1ScramblerCode.DataSource = new BindingSource(YCE07Utility.ScramblerCode_4CH, null);
+	    GridCells.Join(dataGridViewChannelsSetupCHGroup1);
 	    _Initializing = false;
 	}
 

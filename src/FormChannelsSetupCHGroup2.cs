@@ -48,6 +48,7 @@ namespace CYDERIO
             // with the 32CH list only when the channel's type is not 0.
             columnChannelsSetupCHGroup2ScramblerCode.DataSource = new BindingSource(YCE07Utility.ScramblerCode_4CH, null);
 
+            GridCells.Join(dataGridViewChannelsSetupCHGroup2);
             _Initializing = false;
         }
 

@@ -40,6 +40,7 @@ namespace CYDERIO
             this.columnChannelsSetupCHGroup3ScramblerCode.DataSource = new BindingSource(YCE07Utility.ScramblerCode_4CH, null);
 
             // 初期化中フラグOFF
+            GridCells.Join(dataGridViewChannelsSetupCHGroup3);
             _Initializing = false;
         }
 

@@ -37,6 +37,7 @@ namespace CYDERIO
             this.columnChannelsSetupEXPCHGroupScramblerCode.ValueMember = "Key";
             this.columnChannelsSetupEXPCHGroupScramblerCode.DataSource = new System.Windows.Forms.BindingSource(YCE07Utility.ScramblerCode_4CH, null);
 
+            GridCells.Join(dataGridViewChannelsSetupEXPCHGroup);
             _Initializing = false;
         }
 

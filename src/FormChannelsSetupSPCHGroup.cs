@@ -37,6 +37,7 @@ namespace CYDERIO
             this.columnChannelsSetupSPCHGroupScramblerCode.ValueMember = "Key";
             this.columnChannelsSetupSPCHGroupScramblerCode.DataSource = new System.Windows.Forms.BindingSource(YCE07Utility.ScramblerCode_4CH, null);
 
+            GridCells.Join(dataGridViewChannelsSetupSPCHGroup);
             _Initializing = false;
         }
 

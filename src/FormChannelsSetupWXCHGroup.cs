@@ -24,6 +24,7 @@ namespace CYDERIO
 
             InitializeComponent();
 
+            GridCells.Join(dataGridViewChannelsSetupWXCHGroup);
             _Initializing = false;
         }
 
@@ -63,7 +64,7 @@ namespace CYDERIO
 
                 // index項目(リスト内の位置)は非表示なので文字列でいい
                 dataGridViewRow.Cells[columnChannelsSetupWXCHGroupIndex.Index].Value = i.ToString("D2");
-                dataGridViewRow.Cells[columnChannelsSetupWXCHGroupChNo.Index].Value = (i + 1).ToString("D2");
+                dataGridViewRow.Cells[columnChannelsSetupWXCHGroupChNo.Index].Value = wxData.Address.ToString("D2");
                 dataGridViewRow.Cells[columnChannelsSetupWXCHGroupChNo.Index].Style.BackColor = Color.LightGray;
 
                 // RX周波数の表示

@@ -200,6 +200,7 @@ namespace CYDERIO
 				{
 					frame.UpdateDisplay(typeof(FormRGChannels).Name);
 					frame.ActiveDispForm();
+					frame.TreeDisplayChanged();
 				}
 			}
 			else

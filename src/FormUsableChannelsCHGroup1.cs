@@ -41,6 +41,7 @@ namespace CYDERIO
             columnUsableChannelsPUP.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.PUP)));
             columnUsableChannelsInterShipCH.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.UsableCHInterShipCH)));
 
+            GridCells.Join(dataGridViewUsableChannels);
             _Initializing = false;
         }
 

@@ -19,6 +19,7 @@ namespace CYDERIO
         {
             _Initializing = true;
             InitializeComponent();
+            GridCells.Join(dataGridViewUsableChannelsWX);
             _Initializing = false;
         }
 

@@ -51,6 +51,50 @@ namespace CYDERIO.Tests
             Assert.Equal(!scan, Convert.ToBoolean(wx[1].SCANMemory));
         }
 
+        // In each CH group, EXP and RG table a scrambler type and OFF picked with the mouse are stored and shown by name,
+        // and a SCAN MEM click is stored though another tree node is picked at once; the WX table shows each channel's number.
+        [Fact]
+        public void ChannelTablesStoreWhatIsPickedWithTheMouse()
+        {
+            DataManager dm = LoadDefault(YCE07Utility.StartupMode.CYDERIO);
+            dm.SetData(DataManager.DataManagerID.Scrambler, 1);
+            foreach (DataManager.DataManagerID id in new[] { DataManager.DataManagerID.UsableCHGroup2, DataManager.DataManagerID.UsableCHGroup3, DataManager.DataManagerID.UsableEXPCH, DataManager.DataManagerID.UsableSPCH })
+            {
+                dm.SetData(id, true);
+            }
+            int exp = AddChannel(dm, dm.GetNewEXPChannelData(), 'E');
+            int sp = AddChannel(dm, dm.GetNewSPChannelData(), 'R');
+            WeatherChannelData wx01 = ((List<WeatherChannelData>)dm.GetData(DataManager.DataManagerID.WeatherChannelALL))[0];
+            wx01.Enable = false;
+            dm.SetData(DataManager.DataManagerID.WeatherChannelALL, new List<WeatherChannelData> { wx01 });
+            string[] tables = { "CHGroup1", "CHGroup2", "CHGroup3", "EXPCHGroup", "SPCHGroup" };
+            string[] nodes = { YCE07Resources.Menu01_04_01, YCE07Resources.Menu01_04_02, YCE07Resources.Menu01_04_03, YCE07Resources.Menu01_04_05, YCE07Resources.Menu01_04_06 };
+            using (MainFrame frame = Host(YCE07Resources.Menu01_04))
+            {
+                for (int t = 0; t < tables.Length; t++)
+                {
+                    Select(frame, nodes[t]);
+                    DataGridView grid = Find<DataGridView>(Shown(frame), "dataGridViewChannelsSetup" + tables[t]);
+                    Pick(grid, 0, "columnChannelsSetup" + tables[t] + "ScramblerType", "32CH");
+                    Pick(grid, 0, "columnChannelsSetup" + tables[t] + "ScramblerCode", "OFF");
+                    Tick(grid, 0, "ColumnChannelsSetup" + tables[t] + "SCANMEM");
+                    Select(frame, YCE07Resources.Menu01_04);
+                }
+                Select(frame, YCE07Resources.Menu01_04_04);
+                DataGridView wx = Find<DataGridView>(Shown(frame), "dataGridViewChannelsSetupWXCHGroup");
+                Assert.Equal("02", wx.Rows[0].Cells["columnChannelsSetupWXCHGroupChNo"].Value);
+                Tick(wx, 0, "ColumnChannelsSetupWXCHGroupSCANMEM");
+                Select(frame, YCE07Resources.Menu01_04);
+
+                DataManager saved = Saved(frame);
+                List<EXPChannelData> stored = new List<EXPChannelData> { saved.GetEXPChannelData(exp), saved.GetSPChannelData(sp) };
+                List<ChannelData> groups = new List<ChannelData> { saved.getChannelDataList(1)[0], saved.getChannelDataList(2)[0], saved.getChannelDataList(3)[0] };
+                Assert.All(groups, c => Assert.Equal(new[] { 1, 0, YCE07Utility.SCRAMBLER_OFF, 1 }, new[] { c.ScramblerType, c.ScramblerOnOff, c.ScramblerCode, c.SCANMemory }));
+                Assert.All(stored, c => Assert.Equal(new[] { 1, 0, YCE07Utility.SCRAMBLER_OFF, 1 }, new[] { c.ScramblerType, c.ScramblerOnOff, c.ScramblerCode, c.SCANMemory }));
+                Assert.Equal(1, ((List<WeatherChannelData>)saved.GetData(DataManager.DataManagerID.WeatherChannel))[0].SCANMemory);
+            }
+        }
+
         // J39: the channels page stores general settings, a renamed group and a preset picked from the group's list.
         [Fact]
         public void ChannelsSetupStoresSettingsNamesAndPresets()
@@ -167,6 +211,7 @@ namespace CYDERIO.Tests
                 Assert.IsType<FormRGChannels>(Shown(frame));
                 Assert.Equal(1, Find<DataGridView>(frame, "dataGridViewRGChannels").Rows.Count);
                 Assert.Single(Tree(frame).Nodes[YCE07Resources.Menu06].Nodes);
+                Assert.NotEmpty(Tree(frame).Nodes.Find(YCE07Resources.Menu01_04_06, true));
                 Assert.Equal("ABC", ((List<SPChannelData>)dm.GetData(DataManager.DataManagerID.ListSPChannels))[0].ChannelName.Trim());
 
                 Delete(Shown(frame), "deleteRGChannels", 0);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace CYDERIO.Tests
 {
@@ -96,6 +97,25 @@ namespace CYDERIO.Tests
                 timer.Start();
                 b.PerformClick();
             }
+        }
+
+        /// <summary>A mouse click on a combo cell as the grid gets it, then the item with this text picked from the list that opens.</summary>
+        internal static void Pick(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
+            ComboBox list = (ComboBox)grid.EditingControl;
+            Assert.True(list.DroppedDown);
+            list.SelectedIndex = list.FindStringExact(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            Assert.Equal(text, grid.Rows[row].Cells[column].FormattedValue);
+        }
+
+        /// <summary>A mouse click on a check box cell as the grid gets it.</summary>
+        internal static void Tick(DataGridView grid, int row, string column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
         }
 
         /// <summary>The data as the program saves it (MainFrame.createSaveData) and opens it again.</summary>

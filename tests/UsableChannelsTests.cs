@@ -27,7 +27,8 @@ namespace CYDERIO.Tests
                 // Low power unlocks P-UP; the row shows what was stored.
                 DataGridViewRow row = grid.Rows[0];
                 Assert.True(row.Cells["columnUsableChannelsPUP"].ReadOnly);
-                row.Cells["columnUsableChannelsPO"].Value = YCE07Utility.TXPO_LOW_VALUE;
+                Assert.Equal("HI", row.Cells["columnUsableChannelsPO"].FormattedValue);
+                Support.Pick(grid, 0, "columnUsableChannelsPO", "LO");
                 Assert.False(row.Cells["columnUsableChannelsPUP"].ReadOnly);
                 row.Cells["columnUsableChannelsPUP"].Value = YCE07Utility.PUP.ON.ToString();
                 row.Cells["columnUsableChannelsSIMPDUP"].Value = YCE07Utility.UsableCHFreqSIMPDUP.SIMP.ToString();
