@@ -111,7 +111,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ATIS Code ({0})を登録しました。.
+        ///   Looks up a localized string similar to ATIS Code Clear.
         /// </summary>
         internal static string CaptionATISCodeClear {
             get {
@@ -129,7 +129,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DSC Logのリセットに成功しました。.
+        ///   Looks up a localized string similar to Erase DSC Logs.
         /// </summary>
         internal static string CaptionEraseDSCLogs {
             get {
@@ -165,7 +165,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MMSI ({0})を登録しました。.
+        ///   Looks up a localized string similar to MMSI Clear.
         /// </summary>
         internal static string CaptionMMSIClear {
             get {
@@ -174,7 +174,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}を登録/解除に成功しました。.
+        ///   Looks up a localized string similar to Wi-Fi Password.
         /// </summary>
         internal static string CaptionPasswrodSetting {
             get {
@@ -201,7 +201,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ATIS Code登録.
+        ///   Looks up a localized string similar to ATIS Code Registration.
         /// </summary>
         internal static string CaptionRegisterATISCode {
             get {
@@ -210,7 +210,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MMSI登録.
+        ///   Looks up a localized string similar to MMSI Registration.
         /// </summary>
         internal static string CaptionRegisterMMSI {
             get {
@@ -228,7 +228,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DSC Distress Logのリセットに成功しました。.
+        ///   Looks up a localized string similar to Erase RX Distress Logs.
         /// </summary>
         internal static string CaptionRXDistressLogs {
             get {
@@ -237,7 +237,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DSC All Call Logのリセットに成功しました。.
+        ///   Looks up a localized string similar to Erase RX Other Call Logs.
         /// </summary>
         internal static string CaptionRXOtherCallLogs {
             get {
@@ -246,7 +246,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Start.
+        ///   Looks up a localized string similar to {0} ({1}).
         /// </summary>
         internal static string CaptionStart {
             get {
@@ -255,7 +255,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DSC Tx Logのリセットに成功しました。.
+        ///   Looks up a localized string similar to Erase Transmitted Logs.
         /// </summary>
         internal static string CaptionTransmittedLogs {
             get {
@@ -303,8 +303,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Programming...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The radio was updated successfully..
         /// </summary>
         internal static string Dialog00_01 {
             get {
@@ -313,8 +312,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reading...
-        ///Please Wait.
+        ///   Looks up a localized string similar to {0}
+        ///Leave without saving?.
         /// </summary>
         internal static string Dialog00_02 {
             get {
@@ -323,8 +322,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Adding MMSI...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Enter all 10 digits of the ATIS code..
         /// </summary>
         internal static string Dialog00_03 {
             get {
@@ -333,8 +331,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Clearing MMSI...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The radio did not accept the {0} command..
         /// </summary>
         internal static string Dialog00_04 {
             get {
@@ -343,8 +340,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing DSC Logs ...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The default settings for this model and region could not be loaded..
         /// </summary>
         internal static string Dialog00_05 {
             get {
@@ -353,8 +349,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Downloading ...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Data is read from the radio..
         /// </summary>
         internal static string Dialog00_06 {
             get {
@@ -373,7 +368,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to COMポートが接続されていません。.
+        ///   Looks up a localized string similar to {0}
+        ///Save or cancel the edit first..
         /// </summary>
         internal static string Dialog00_08 {
             get {
@@ -382,7 +378,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to COMポートの初期化に失敗しました。.
+        ///   Looks up a localized string similar to {0}
+        ///Close the program anyway?.
         /// </summary>
         internal static string Dialog00_09 {
             get {
@@ -391,8 +388,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ソフトウェアユニットが初期化されていません。.
-        ///ソフトウェアユニットを再起動して下さい。.
+        ///   Looks up a localized string similar to The default settings failed their check (item {0})..
         /// </summary>
         internal static string Dialog00_10 {
             get {
@@ -401,8 +397,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 通信中です。しばらくお待ち下さい......
-        ///アプリケーションを終了するとシステムに障害が発生する恐れがあります。.
+        ///   Looks up a localized string similar to The settings failed their check (item {0}) and were not saved..
         /// </summary>
         internal static string Dialog00_11 {
             get {
@@ -411,7 +406,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ATIS CODEは A～Zまで入力して下さい。.
+        ///   Looks up a localized string similar to The radio did not answer the {0} command.
+        ///Check the cable and the COM port..
         /// </summary>
         internal static string Dialog00_12 {
             get {
@@ -439,9 +435,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to システムに問題あります。.
-        ///このソフトウェアユニットをアンインストールしてから再インストールしてください。.
-        ///もしくは、弊社までご連絡ください。.
+        ///   Looks up a localized string similar to The data for this reset or erase is missing..
         /// </summary>
         internal static string Dialog00_16 {
             get {
@@ -460,8 +454,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing GPS Log...
-        ///Please Wait.
+        ///   Looks up a localized string similar to An entry is missing or not valid..
         /// </summary>
         internal static string Dialog00_24 {
             get {
@@ -470,8 +463,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ChannelSetup/AIS/DSC Distress/DSC GM/DSC DestinationAddress/DSC MMSI/DSC Indiv. Directory/DSC Group Directory/DSC RX/DSC TX/User Exp. ATIS Code/Tx AIS name Reset is started. It takes 1 minute or more. Please wait...
-        ///Please Power off after "setting is completed" of Status appears..
+        ///   Looks up a localized string similar to No COM port is set, so only the settings here were changed.
+        ///Use Program to Radio to write them to the radio..
         /// </summary>
         internal static string Dialog00_25 {
             get {
@@ -480,7 +473,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Password Error on Transmitted Logs.
+        ///   Looks up a localized string similar to The radio did not give its firmware version ({0})..
         /// </summary>
         internal static string Dialog00_26 {
             get {
@@ -489,7 +482,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Password Error on DSC Erase Area.
+        ///   Looks up a localized string similar to The radio is of another model.
+        ///Read it and switch to its model?.
         /// </summary>
         internal static string Dialog00_27 {
             get {
@@ -498,8 +492,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing Transmitted Logs...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The radio is set for another region.
+        ///Read it and switch to its region?.
         /// </summary>
         internal static string Dialog00_28 {
             get {
@@ -508,8 +502,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing All Call Logs...
-        ///Please Wait.
+        ///   Looks up a localized string similar to This file is for another model or region.
+        ///Open it and switch to its model and region?.
         /// </summary>
         internal static string Dialog00_29 {
             get {
@@ -518,8 +512,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing DSC Distress Logs...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The radio is set for another region.
+        ///Write these settings to it anyway?.
         /// </summary>
         internal static string Dialog00_30 {
             get {
@@ -528,8 +522,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Clearing ATIS CODE...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The region in this data is unknown..
         /// </summary>
         internal static string Dialog00_31 {
             get {
@@ -550,8 +543,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MMSI Registration...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Data is written to the radio..
         /// </summary>
         internal static string Dialog01_02 {
             get {
@@ -560,7 +552,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///    MMSI clear...Please Wait.
+        ///   Looks up a localized string similar to The settings have changed.
+        ///Save them before closing?.
         /// </summary>
         internal static string Dialog01_03 {
             get {
@@ -569,7 +562,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to  Password on DSC Erase cancelled operation!.
+        ///   Looks up a localized string similar to Erase all DSC logs and write the change to the radio?.
         /// </summary>
         internal static string Dialog01_07_01 {
             get {
@@ -587,8 +580,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erasing GPS Log...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Change the region to {0}?
+        ///All settings are replaced by the defaults of that region..
         /// </summary>
         internal static string Dialog01_08 {
             get {
@@ -597,7 +590,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Timeout, please try to select another COM port.
+        ///   Looks up a localized string similar to Change the model to {0}?
+        ///All settings are replaced by the defaults of that model..
         /// </summary>
         internal static string Dialog01_11 {
             get {
@@ -606,8 +600,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Write Error. 
-        ///Please restart YCE-07 after finishing Power-Off and Power-On and writing the unit was completed..
+        ///   Looks up a localized string similar to No COM port is set or it could not be opened.
+        ///Choose the port under Option &gt; Port..
         /// </summary>
         internal static string Dialog01_14 {
             get {
@@ -616,8 +610,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ATIS CODE registration...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The model or region of the radio does not fit these settings..
         /// </summary>
         internal static string Dialog01_17 {
             get {
@@ -636,8 +629,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Upload...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Nothing is selected to print (see Print Option)..
         /// </summary>
         internal static string Dialog01_19 {
             get {
@@ -646,8 +638,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Download...
-        ///Please Wait.
+        ///   Looks up a localized string similar to The data failed its check (item {0}) and was not loaded..
         /// </summary>
         internal static string Dialog01_20 {
             get {
@@ -666,8 +657,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to WPT/RTE Upload...
-        ///Please Wait.
+        ///   Looks up a localized string similar to Communication with the radio failed..
         /// </summary>
         internal static string Dialog01_22 {
             get {
@@ -676,7 +666,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reset Error on Transmitted Logs... Please Try Again.
+        ///   Looks up a localized string similar to Only .dat files can be opened..
         /// </summary>
         internal static string Dialog01_23 {
             get {
@@ -685,7 +675,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Password Error on Transmitted Logs, Operation cancelled.
+        ///   Looks up a localized string similar to The new password is not valid..
         /// </summary>
         internal static string Dialog01_24 {
             get {
@@ -694,8 +684,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Printing and/or Saving.
-        ///It takes a few minutes. Please Wait.
+        ///   Looks up a localized string similar to Erase all GPS logger data in the radio?.
         /// </summary>
         internal static string Dialog02_01 {
             get {
@@ -704,7 +693,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Saving. Please Wait.
+        ///   Looks up a localized string similar to Download the GPS logger data from the radio and save it to a file?.
         /// </summary>
         internal static string Dialog02_02 {
             get {
@@ -754,7 +743,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Loading New Program into YCE-07............　Please Wait.
+        ///   Looks up a localized string similar to Reset all settings to the factory defaults?
+        ///The GPS log in the radio is erased too..
         /// </summary>
         internal static string Dialog02_10 {
             get {
@@ -763,16 +753,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An error has occurred during the update.
-        ///Please update again.
-        ///
-        ///If updating continues to fail,
-        ///please return the YCE-08 for repair.
-        ///If you return YCE-08, do not return the YCE-01. 
-        ///
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
-        ///.
+        ///   Looks up a localized string similar to The result failed its check (item {0}). Nothing was changed..
         /// </summary>
         internal static string Dialog02_13 {
             get {
@@ -781,8 +762,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select MMSI...
-        ///Please Wait.
+        ///   Looks up a localized string similar to No COM port is set, so the radio is not read or written.
+        ///Reset the settings here only?.
         /// </summary>
         internal static string Dialog02_14 {
             get {
@@ -791,10 +772,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to IX{:d2}TS{:d2}200210210158  S 3512.968 E 13921.690 N:01.85 83.4 BT:   10 13.8 10.8[0513][0516]
-        ///IX{:d2}TS{:d2}200210210201  S 3512.841 E 13921.255 N:01.49 81.3 BT:   10 13.8 10.2[0443,0818,2423][0443,0814,2423,1787,2016,0731,0835][0]
-        ///IX{:d2}TS{:d2}200210210208  S 3512.816 E 13921.071 N:00.98 81.5 BT:   10 13.7 10.3[2016,0731,0835][0443,0814,2423,1787,2016,0731,0835][0]
-        ///IX{:d2}TS{:d2}200210210333  S 3512.925 E 13922.128 N:02.10 81.1 BT:   11 13.7 12.6[0443][0443,0814,2423,1787][0].
+        ///   Looks up a localized string similar to Reset the DSC and GM settings to their defaults?.
         /// </summary>
         internal static string Dialog02_15 {
             get {
@@ -803,7 +781,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Replication sync!.
+        ///   Looks up a localized string similar to Reset the channel settings to their defaults?.
         /// </summary>
         internal static string Dialog02_16 {
             get {
@@ -812,7 +790,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No SAR Database CSV File Selected!.
+        ///   Looks up a localized string similar to Reset the waypoint and GPS settings to their defaults?.
         /// </summary>
         internal static string Dialog02_17 {
             get {
@@ -821,7 +799,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SAR Database!.
+        ///   Looks up a localized string similar to Reset the configuration settings to their defaults?.
         /// </summary>
         internal static string Dialog02_18 {
             get {
@@ -926,9 +904,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 〓電源を切って頂き、PCに取り付けていた(プログラミングケーブル)を外します。.
-        ///〓外した(プログラミングケーブル)の下（PCの背面）にあるYCE-07を取り外して電源を入れて起動し
-        ///Aprilmodeを起動して最新バージョンにアップデートしてやり直してください。.
+        ///   Looks up a localized string similar to Reset the AIS settings to their defaults?.
         /// </summary>
         internal static string Dialog02_28 {
             get {
@@ -937,7 +913,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to （このウィンドウは3分後、自動的に閉じられます）.
+        ///   Looks up a localized string similar to Delete the selected entries?.
         /// </summary>
         internal static string Dialog04_03 {
             get {
@@ -946,8 +922,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to シリアルナンバー「{0}」のYCE-07を探しています......
-        ///5秒後に操作を中止します。.
+        ///   Looks up a localized string similar to Delete the selected entry?.
         /// </summary>
         internal static string Dialog04_04 {
             get {
@@ -956,7 +931,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 5秒後に操作を中止します。.
+        ///   Looks up a localized string similar to The entry was deleted..
         /// </summary>
         internal static string Dialog04_05 {
             get {
@@ -965,9 +940,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPSログをエレースしています。
-        ///そのままお待ち下さい......
-        ///180,000件のログを消去するには最大3分ほど時間がかかります。.
+        ///   Looks up a localized string similar to The entries were deleted..
         /// </summary>
         internal static string Dialog04_06 {
             get {
@@ -1043,8 +1016,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Receiving Distress Callのログをリセットしています......
-        ///そのままお待ち下さい。.
+        ///   Looks up a localized string similar to Erase all RX distress logs and write the change to the radio?.
         /// </summary>
         internal static string Dialog04_18 {
             get {
@@ -1062,8 +1034,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Receiving Non-Distress Callのログをリセットしています......
-        ///そのままお待ち下さい。.
+        ///   Looks up a localized string similar to Erase all RX other call logs and write the change to the radio?.
         /// </summary>
         internal static string Dialog04_20 {
             get {
@@ -1072,7 +1043,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DSC Tx Logのリセットを中止しました。.
+        ///   Looks up a localized string similar to Erase all transmitted logs and write the change to the radio?.
         /// </summary>
         internal static string Dialog04_21 {
             get {
@@ -1081,7 +1052,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Read from Radio.
+        ///   Looks up a localized string similar to Delete the selected terminals?.
         /// </summary>
         internal static string Dialog04_22 {
             get {
@@ -1342,7 +1313,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CH17, CH09, CH13 P(T)/S(R) channel setup.
+        ///   Looks up a localized string similar to Group 1 {0}.
         /// </summary>
         internal static string LabelCHGroup1 {
             get {
@@ -1351,7 +1322,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CH25, CH72, CH72 P(T)/S(R).
+        ///   Looks up a localized string similar to Group 2 {0}.
         /// </summary>
         internal static string LabelCHGroup2 {
             get {
@@ -1360,7 +1331,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CH21, CH19, CH73, CH74, CH84, CH08 and CH13.
+        ///   Looks up a localized string similar to Group 3 {0}.
         /// </summary>
         internal static string LabelCHGroup3 {
             get {
@@ -1369,7 +1340,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Other Setting.
+        ///   Looks up a localized string similar to EXP Group {0}.
         /// </summary>
         internal static string LabelEXGroup {
             get {
@@ -1378,7 +1349,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to YCE-01.
+        ///   Looks up a localized string similar to Setup Menu.
         /// </summary>
         internal static string Menu01 {
             get {
@@ -1387,7 +1358,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Print.
+        ///   Looks up a localized string similar to DSC Setup.
         /// </summary>
         internal static string Menu01_01 {
             get {
@@ -1396,7 +1367,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to YCE-08 Expansion Unit.
+        ///   Looks up a localized string similar to Individual Directory.
         /// </summary>
         internal static string Menu01_01_01 {
             get {
@@ -1405,7 +1376,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Print Setting.
+        ///   Looks up a localized string similar to Group Directory.
         /// </summary>
         internal static string Menu01_01_02 {
             get {
@@ -1414,7 +1385,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Print Preview.
+        ///   Looks up a localized string similar to GM Setup.
         /// </summary>
         internal static string Menu01_02 {
             get {
@@ -1423,7 +1394,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Save As....
+        ///   Looks up a localized string similar to Waypoint Setup.
         /// </summary>
         internal static string Menu01_03 {
             get {
@@ -1432,7 +1403,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to YCE-08 Expansion Unit.
+        ///   Looks up a localized string similar to Waypoint Directory.
         /// </summary>
         internal static string Menu01_03_01 {
             get {
@@ -1441,7 +1412,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to INI File.
+        ///   Looks up a localized string similar to Route Directory.
         /// </summary>
         internal static string Menu01_03_02 {
             get {
@@ -1450,7 +1421,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log.
+        ///   Looks up a localized string similar to Channels Setup.
         /// </summary>
         internal static string Menu01_04 {
             get {
@@ -1459,7 +1430,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Download.
+        ///   Looks up a localized string similar to CH Group1.
         /// </summary>
         internal static string Menu01_04_01 {
             get {
@@ -1468,7 +1439,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Download....
+        ///   Looks up a localized string similar to CH Group1 {0}.
         /// </summary>
         internal static string Menu01_04_01_Text {
             get {
@@ -1477,7 +1448,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Save.
+        ///   Looks up a localized string similar to CH Group2.
         /// </summary>
         internal static string Menu01_04_02 {
             get {
@@ -1486,7 +1457,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Save.
+        ///   Looks up a localized string similar to CH Group2 {0}.
         /// </summary>
         internal static string Menu01_04_02_Text {
             get {
@@ -1495,7 +1466,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Transfer.
+        ///   Looks up a localized string similar to CH Group3.
         /// </summary>
         internal static string Menu01_04_03 {
             get {
@@ -1504,7 +1475,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Transfer....
+        ///   Looks up a localized string similar to CH Group3 {0}.
         /// </summary>
         internal static string Menu01_04_03_Text {
             get {
@@ -1513,7 +1484,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Upload.
+        ///   Looks up a localized string similar to WX CH Group.
         /// </summary>
         internal static string Menu01_04_04 {
             get {
@@ -1522,7 +1493,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Upload.
+        ///   Looks up a localized string similar to WX CH Group{0}.
         /// </summary>
         internal static string Menu01_04_04_Text {
             get {
@@ -1531,7 +1502,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Erase.
+        ///   Looks up a localized string similar to EXP CH Group.
         /// </summary>
         internal static string Menu01_04_05 {
             get {
@@ -1540,7 +1511,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Erase....
+        ///   Looks up a localized string similar to EXP CH Group {0}.
         /// </summary>
         internal static string Menu01_04_05_Text {
             get {
@@ -1549,7 +1520,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GPS Log Export.
+        ///   Looks up a localized string similar to RG CH Group.
         /// </summary>
         internal static string Menu01_04_06 {
             get {
@@ -1567,7 +1538,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Exit.
+        ///   Looks up a localized string similar to GPS Setup.
         /// </summary>
         internal static string Menu01_05 {
             get {
@@ -1576,7 +1547,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CloseForm.
+        ///   Looks up a localized string similar to GPS Option Setup.
         /// </summary>
         internal static string Menu01_05_01 {
             get {
@@ -1594,7 +1565,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Driver Version.
+        ///   Looks up a localized string similar to Wi-Fi Setup.
         /// </summary>
         internal static string Menu01_07 {
             get {
@@ -1603,7 +1574,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Open Explorer.
+        ///   Looks up a localized string similar to Wi-Fi Terminal.
         /// </summary>
         internal static string Menu01_07_01 {
             get {
@@ -1612,7 +1583,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Modal Window Set.
+        ///   Looks up a localized string similar to NMEA2000 Setup.
         /// </summary>
         internal static string Menu01_08 {
             get {
@@ -1621,7 +1592,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ?.
+        ///   Looks up a localized string similar to ATIS Setup.
         /// </summary>
         internal static string Menu01_09 {
             get {
@@ -1630,7 +1601,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Update YCE-07.
+        ///   Looks up a localized string similar to Configuration.
         /// </summary>
         internal static string Menu01_10 {
             get {
@@ -1639,7 +1610,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to YCE-08.
+        ///   Looks up a localized string similar to DSC Log Data.
         /// </summary>
         internal static string Menu02 {
             get {
@@ -1648,7 +1619,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Read from radio.
+        ///   Looks up a localized string similar to Transmitted Logs.
         /// </summary>
         internal static string Menu02_01 {
             get {
@@ -1657,7 +1628,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reset of YCE factory default.
+        ///   Looks up a localized string similar to RX Distress Logs.
         /// </summary>
         internal static string Menu02_02 {
             get {
@@ -1666,7 +1637,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Download version information.
+        ///   Looks up a localized string similar to RX Other Call Logs.
         /// </summary>
         internal static string Menu02_03 {
             get {
@@ -1675,7 +1646,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CSV.
+        ///   Looks up a localized string similar to GPS Log Data.
         /// </summary>
         internal static string Menu03 {
             get {
@@ -1684,7 +1655,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SAR Database.
+        ///   Looks up a localized string similar to Advanced Setup.
         /// </summary>
         internal static string Menu04 {
             get {
@@ -1693,7 +1664,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ? SAR Database CSV File Select.
+        ///   Looks up a localized string similar to Advanced DSC Setup.
         /// </summary>
         internal static string Menu04_01 {
             get {
@@ -1702,7 +1673,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SAR Database CSV File Select.
+        ///   Looks up a localized string similar to Advanced ATIS Setup.
         /// </summary>
         internal static string Menu04_02 {
             get {
@@ -1711,7 +1682,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///    SAR DB CSV File...
+        ///   Looks up a localized string similar to Advanced ATIS Setup.
         /// </summary>
         internal static string Menu04_02_Name {
             get {
@@ -1720,7 +1691,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Log.
+        ///   Looks up a localized string similar to Usable Channels.
         /// </summary>
         internal static string Menu04_03 {
             get {
@@ -1729,7 +1700,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Received logs of Distress.
+        ///   Looks up a localized string similar to Usable CH Group1.
         /// </summary>
         internal static string Menu04_03_01 {
             get {
@@ -1738,7 +1709,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Received logs of Distress.
+        ///   Looks up a localized string similar to CH Group1 {0}.
         /// </summary>
         internal static string Menu04_03_01_Text {
             get {
@@ -1747,7 +1718,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Received logs of Non-Distress.
+        ///   Looks up a localized string similar to Usable CH Group2.
         /// </summary>
         internal static string Menu04_03_02 {
             get {
@@ -1756,7 +1727,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Received Non-Distress logs.
+        ///   Looks up a localized string similar to CH Group2 {0}.
         /// </summary>
         internal static string Menu04_03_02_Text {
             get {
@@ -1765,7 +1736,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Transmited logs.
+        ///   Looks up a localized string similar to Usable CH Group3.
         /// </summary>
         internal static string Menu04_03_03 {
             get {
@@ -1774,7 +1745,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Transmited logs.
+        ///   Looks up a localized string similar to CH Group3 {0}.
         /// </summary>
         internal static string Menu04_03_03_Text {
             get {
@@ -1783,7 +1754,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;ATIS CODE.
+        ///   Looks up a localized string similar to Usable WX CH Group.
         /// </summary>
         internal static string Menu04_03_04 {
             get {
@@ -1792,7 +1763,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ATIS CODE.
+        ///   Looks up a localized string similar to WX CH Group.
         /// </summary>
         internal static string Menu04_03_04_Text {
             get {
@@ -1801,7 +1772,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;MMSI Clear.
+        ///   Looks up a localized string similar to Usable RG CH Group.
         /// </summary>
         internal static string Menu04_03_05 {
             get {
@@ -1810,7 +1781,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MMSI Clear.
+        ///   Looks up a localized string similar to RG CH Group.
         /// </summary>
         internal static string Menu04_03_05_Text {
             get {
@@ -1819,7 +1790,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Record Length.
+        ///   Looks up a localized string similar to EXP Channels.
         /// </summary>
         internal static string Menu05 {
             get {
@@ -1828,7 +1799,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Record Length.
+        ///   Looks up a localized string similar to EXP Channels {0}.
         /// </summary>
         internal static string Menu05_Text {
             get {
@@ -1837,7 +1808,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Password.
+        ///   Looks up a localized string similar to RG Channels.
         /// </summary>
         internal static string Menu06 {
             get {
@@ -1856,10 +1827,8 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Please Wait.
-        ///Reset Status.
-        ///Status:3: Configuring.
-        ///Status:7: Password Loading...
+        ///   Looks up a localized string similar to Writing to the radio.
+        ///Wait until it has finished..
         /// </summary>
         internal static string Message00_05 {
             get {
@@ -1958,7 +1927,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:21:AIS Reset.
+        ///   Looks up a localized string similar to The changes to this EXP channel are not saved..
         /// </summary>
         internal static string Message00_16 {
             get {
@@ -1967,7 +1936,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:22:Tx AIS Name Reset.
+        ///   Looks up a localized string similar to The new EXP channel is not saved..
         /// </summary>
         internal static string Message00_17 {
             get {
@@ -2012,7 +1981,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:35:DSC GroupDir loading...
+        ///   Looks up a localized string similar to The changes to this entry are not saved..
         /// </summary>
         internal static string Message00_22 {
             get {
@@ -2030,7 +1999,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:37:DSC RX Setup loading...
+        ///   Looks up a localized string similar to The new RG channel is not saved..
         /// </summary>
         internal static string Message00_24 {
             get {
@@ -2039,7 +2008,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:38:DSC TX Setup loading...
+        ///   Looks up a localized string similar to The changes to this RG channel are not saved..
         /// </summary>
         internal static string Message00_25 {
             get {
@@ -2231,10 +2200,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Please Wait.
-        ///Reset Status.
-        ///Status:3: Configuring.
-        ///Status:7: Password Loading...
+        ///   Looks up a localized string similar to Select a setting to change it..
         /// </summary>
         internal static string Status01 {
             get {
@@ -2243,7 +2209,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:11:ChSetup will Reset.
+        ///   Looks up a localized string similar to Check or clear the box..
         /// </summary>
         internal static string Status02 {
             get {
@@ -2252,7 +2218,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:12:ChSetup Reset.
+        ///   Looks up a localized string similar to Choose a value from the list..
         /// </summary>
         internal static string Status03 {
             get {
@@ -2261,7 +2227,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:13:DSC Gm Reset.
+        ///   Looks up a localized string similar to Select an entry in the list..
         /// </summary>
         internal static string Status04 {
             get {
@@ -2324,7 +2290,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:21:AIS Reset.
+        ///   Looks up a localized string similar to Enter the value..
         /// </summary>
         internal static string Status12 {
             get {
@@ -2333,7 +2299,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:31:ChSetup System Password loading...
+        ///   Looks up a localized string similar to Resets all settings to the factory defaults..
         /// </summary>
         internal static string Status15 {
             get {
@@ -2514,7 +2480,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B0:Erasing of DSC Logs Password loading....
+        ///   Looks up a localized string similar to Erases all DSC logs and writes the change to the radio..
         /// </summary>
         internal static string Status42 {
             get {
@@ -2523,8 +2489,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B1:Confirming of write.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Erases all transmitted logs and writes the change to the radio..
         /// </summary>
         internal static string Status43 {
             get {
@@ -2533,8 +2498,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B2:Erasing of DSC RX Log.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Erases all RX other call logs and writes the change to the radio..
         /// </summary>
         internal static string Status44 {
             get {
@@ -2543,8 +2507,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B3:Erasing of DSC RX Distress Log.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Erases all RX distress logs and writes the change to the radio..
         /// </summary>
         internal static string Status45 {
             get {
@@ -2553,8 +2516,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B4:Erasing of DSC TX Log.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Adds a new entry..
         /// </summary>
         internal static string Status46 {
             get {
@@ -2563,9 +2525,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:B5:Erasing of ALL DSC Log is completed. 
-        ///DSC Log Deleted.
-        ///YCE-07 will close..
+        ///   Looks up a localized string similar to Edits the selected entry..
         /// </summary>
         internal static string Status47 {
             get {
@@ -2574,8 +2534,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:C0:Erasing of Tx Log.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Deletes the selected entries..
         /// </summary>
         internal static string Status48 {
             get {
@@ -2672,9 +2631,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F2:CRC error with packet detected..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Enter the 10-digit ATIS code..
         /// </summary>
         internal static string Status58 {
             get {
@@ -2683,9 +2640,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F3:Error while sending program data..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Registers the entered number in the radio..
         /// </summary>
         internal static string Status59 {
             get {
@@ -2694,9 +2649,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F4:Program size was outside of expected bounds..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Resets the DSC and GM settings to their defaults..
         /// </summary>
         internal static string Status60 {
             get {
@@ -2705,9 +2658,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F5:CRC was invalid during validation..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Resets the channel settings to their defaults..
         /// </summary>
         internal static string Status61 {
             get {
@@ -2716,9 +2667,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F6:CRC mismatch..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Resets the waypoint and GPS settings to their defaults..
         /// </summary>
         internal static string Status62 {
             get {
@@ -2727,9 +2676,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:F7:Unable to find YCE-08..
-        ///............After (Programming Cable) is unplugged from the YCE-07, release master switch.
-        ///............Discard the YCE-07 on the rear side of your PC after driving the YCE-08, and then, release master switch.
+        ///   Looks up a localized string similar to Resets the configuration settings to their defaults..
         /// </summary>
         internal static string Status63 {
             get {
@@ -2747,10 +2694,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:G0:Please wait......
-        ///Reading GPS Logs(1/4)
-        ///{0}
-        ///This may take up to 5 minutes..
+        ///   Looks up a localized string similar to Clear the individual directory and write the change to the radio?.
         /// </summary>
         internal static string Status65 {
             get {
@@ -2759,10 +2703,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:G1:Please wait......
-        ///Reading GPS Logs(2/4)
-        ///{0}
-        ///Logs:0 - This may take up to 5 minutes..
+        ///   Looks up a localized string similar to Clear the group directory and write the change to the radio?.
         /// </summary>
         internal static string Status66 {
             get {
@@ -2771,11 +2712,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:G2:Please wait......
-        ///Reading GPS Logs(3/4)
-        ///{0}
-        ///Creating {1} of {2} logs.
-        ///Progress: completed {3}...might take a moment. CSV files cannot be opened while still being written..
+        ///   Looks up a localized string similar to Clear the MMSI and write the change to the radio?.
         /// </summary>
         internal static string Status67 {
             get {
@@ -2784,11 +2721,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:G3:Please wait......
-        ///Reading GPS Logs(4/4)
-        ///{0}
-        ///Logs processed: {1}
-        ///Sorting all {2} logs by time of upload...this might take a moment..
+        ///   Looks up a localized string similar to Clear all DSC data and write the change to the radio?.
         /// </summary>
         internal static string Status68 {
             get {
@@ -2891,10 +2824,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:K1:Writing configuration information can take up to 90 seconds.. 
-        ///Removing the YCE-08 during this process may cause the data writing to the YCE-08 to fail.. 
-        ///Please do not disconnect the YCE-08 while the radio is being written to.. 
-        ///YCE-08:Restart:{0}回.
+        ///   Looks up a localized string similar to Saves the channel..
         /// </summary>
         internal static string Status79 {
             get {
@@ -2903,7 +2833,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:K2:{0}.
+        ///   Looks up a localized string similar to Enter a character of the channel display..
         /// </summary>
         internal static string Status80 {
             get {
@@ -2912,7 +2842,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:L0:Creating GPS Route and Waypoint for YCE-07. Please Wait..
+        ///   Looks up a localized string similar to Enter the channel name..
         /// </summary>
         internal static string Status81 {
             get {
@@ -2930,7 +2860,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:M0:Searching for GPS logs on YCE-08... Please Wait.. Unplugging YCE-08 now will cause loss of unwritten GPS logs.
+        ///   Looks up a localized string similar to Resets the AIS settings to their defaults..
         /// </summary>
         internal static string Status83 {
             get {
@@ -2939,8 +2869,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:M1:Searching for GPS logs on YCE-08... Please Wait.. Unplugging YCE-08 now will cause loss of unwritten GPS logs..
-        ///YCE-08:Restart:{0}回.
+        ///   Looks up a localized string similar to A: distance from the bow to the GPS antenna (0-511 m)..
         /// </summary>
         internal static string Status84 {
             get {
@@ -2949,7 +2878,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:M2:{0}.
+        ///   Looks up a localized string similar to B: distance from the stern to the GPS antenna (0-511 m)..
         /// </summary>
         internal static string Status85 {
             get {
@@ -2958,8 +2887,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:N0:Reading...
-        ///Please Wait..
+        ///   Looks up a localized string similar to C: distance from the port side to the GPS antenna (0-63 m)..
         /// </summary>
         internal static string Status86 {
             get {
@@ -2968,8 +2896,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:N1:Writing...
-        ///Please Wait..
+        ///   Looks up a localized string similar to D: distance from the starboard side to the GPS antenna (0-63 m)..
         /// </summary>
         internal static string Status87 {
             get {
@@ -2978,8 +2905,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:N2:Writing...
-        ///Waiting for the YCE-08 to confirm it has received the data to be written...This may take some time. The YCE-08 will restart after processing is complete..
+        ///   Looks up a localized string similar to Enter the call sign..
         /// </summary>
         internal static string Status88 {
             get {
@@ -2988,7 +2914,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:N3:YCE-08 FLAG=Character value({0}) Error!.
+        ///   Looks up a localized string similar to Enter the vessel name..
         /// </summary>
         internal static string Status89 {
             get {
@@ -3036,7 +2962,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MMSI registication has been Suceeded.!.
+        ///   Looks up a localized string similar to Saves the entry..
         /// </summary>
         internal static string Status93 {
             get {
@@ -3045,7 +2971,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:P1:Invalid MMSI!!.
+        ///   Looks up a localized string similar to Enter the name..
         /// </summary>
         internal static string Status94 {
             get {
@@ -3102,7 +3028,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:Q1:ATIS CODE has been changed to ON!.
+        ///   Looks up a localized string similar to Adds a new terminal..
         /// </summary>
         internal static string Status100 {
             get {
@@ -3111,7 +3037,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:Q2:ATIS being ON requires that MMSI is also registered. Please use the registration function of Menu 4-5..
+        ///   Looks up a localized string similar to Edits the selected terminal..
         /// </summary>
         internal static string Status101 {
             get {
@@ -3120,8 +3046,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:Q3:ATIS is not set to ON. 
-        ///Please register ATIS and perform a ATIS Code reset..
+        ///   Looks up a localized string similar to Deletes the selected terminals..
         /// </summary>
         internal static string Status102 {
             get {
@@ -3130,8 +3055,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:Q4:ATIS CODE reset... 
-        ///Please Wait..
+        ///   Looks up a localized string similar to Saves the terminal..
         /// </summary>
         internal static string Status103 {
             get {
@@ -3140,7 +3064,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:R0:Transmitted Logs Password loading....
+        ///   Looks up a localized string similar to Enter the IP address..
         /// </summary>
         internal static string Status104 {
             get {
@@ -3149,7 +3073,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:S0:All Call Logs Password loading....
+        ///   Looks up a localized string similar to Enter the MAC address..
         /// </summary>
         internal static string Status105 {
             get {
@@ -3158,8 +3082,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:S1:Confirming of write..
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the unit name..
         /// </summary>
         internal static string Status106 {
             get {
@@ -3168,8 +3091,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:S2:Erasing of All Call Logs.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the new password..
         /// </summary>
         internal static string Status107 {
             get {
@@ -3178,8 +3100,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:S3:Erasing of All Call Distress Logs.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Writes the new password to the radio..
         /// </summary>
         internal static string Status108 {
             get {
@@ -3188,9 +3109,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:S4:Erasing of All Call Distress Log is completed.. 
-        ///All Call Distress Logs Deleted.. 
-        ///YCE-07 will close..
+        ///   Looks up a localized string similar to Enter the DHCP start address..
         /// </summary>
         internal static string Status109 {
             get {
@@ -3199,8 +3118,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:T0:Erasing of Tx Log.. 
-        ///An erasure process will take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the DHCP stop address..
         /// </summary>
         internal static string Status110 {
             get {
@@ -3209,7 +3127,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U1:Inserting SAR Entries 10% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the subnet mask..
         /// </summary>
         internal static string Status111 {
             get {
@@ -3218,7 +3136,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U2:Inserting SAR Entries 20% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the default gateway..
         /// </summary>
         internal static string Status112 {
             get {
@@ -3227,7 +3145,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U3:Inserting SAR Entries 30% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the DNS server address..
         /// </summary>
         internal static string Status113 {
             get {
@@ -3236,7 +3154,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U4:Inserting SAR Entries 40% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the DHCP server address..
         /// </summary>
         internal static string Status114 {
             get {
@@ -3254,7 +3172,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U6:Inserting SAR Entries 60% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Enter the SSID (network name)..
         /// </summary>
         internal static string Status116 {
             get {
@@ -3263,7 +3181,7 @@ namespace CYDERIO {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Status:U7:Inserting SAR Entries 80% complete… This may take about 10 minutes..
+        ///   Looks up a localized string similar to Reads the password from the radio to change it..
         /// </summary>
         internal static string Status117 {
             get {
