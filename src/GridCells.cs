@@ -23,17 +23,12 @@ namespace CYDERIO
             grid.CellFormatting += (sender, e) =>
             {
                 DataGridViewComboBoxCell cell = (e.RowIndex < 0) ? null : grid[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
-                if (cell != null && cell.DataSource != null && e.Value != null && !(e.Value is string))
+                string text;
+                if (cell != null && cell.DataSource != null && e.Value != null && !(e.Value is string)
+                    && ((Dictionary<int, string>)((BindingSource)cell.DataSource).DataSource).TryGetValue(Convert.ToInt32(e.Value), out text))
                 {
-                    int key = Convert.ToInt32(e.Value);
-                    foreach (KeyValuePair<int, string> item in (BindingSource)cell.DataSource)
-                    {
-                        if (item.Key == key)
-                        {
-                            e.Value = item.Value;
-                            e.FormattingApplied = true;
-                        }
-                    }
+                    e.Value = text;
+                    e.FormattingApplied = true;
                 }
             };
 
