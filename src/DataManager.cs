@@ -429,7 +429,7 @@ namespace CYDERIO
                     int numberIndex = name.IndexOf("CHG") + "CHG".Length;
                     int preset_group = Convert.ToInt32(name[numberIndex].ToString()); // 1,2,3
                     int channelIndex = name.LastIndexOf("CH") + "CH".Length;
-                    int lastpresetCH = Convert.ToInt32(name[channelIndex].ToString());
+                    int lastpresetCH = Convert.ToInt32(name.Substring(channelIndex));
                     // -1 remains only when the parsed group is not 1 to 3, and in that case the
                     // last-preset value is left alone.
                     int last_preset_channel = -1;

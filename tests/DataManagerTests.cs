@@ -114,6 +114,8 @@ namespace CYDERIO.Tests
             dm.SetData(ID.CHG1PresetCH2, 131);
             dm.SetData(ID.CHG1PresetCH3, 100);
             dm.SetData(ID.LastPresetCHGroup1, 1);
+            dm.SetData(ID.CHG2PresetCH10, 130);
+            dm.SetData(ID.LastPresetCHGroup2, 10);
 
             // FormEXPChannels deletes EXP2 (slot 1, channel number 128 + 2).
             dm.DeleteEXPChannelData(new List<int> { 1 });
@@ -126,6 +128,7 @@ namespace CYDERIO.Tests
             Assert.Null(dm.GetEXPChannelData(2));
             Assert.Equal(2, dm.GetNewEXPChannelData().Index);
             Assert.Equal(new[] { 255, 130, 100, 255 }, new[] { ID.CHG1PresetCH1, ID.CHG1PresetCH2, ID.CHG1PresetCH3, ID.LastPresetCHGroup1 }.Select(id => (int)dm.GetData(id)));
+            Assert.Equal(new[] { 255, 255 }, new[] { ID.CHG2PresetCH10, ID.LastPresetCHGroup2 }.Select(id => (int)dm.GetData(id)));
         }
 
         [Fact]
