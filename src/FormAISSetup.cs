@@ -408,7 +408,7 @@ namespace CYDERIO {
 			}
 
 			string panelName = comboBox.SelectedItem as string;
-			int nTransponderTX = Convert.ToInt32((YCE07Utility.AlarmCPA)Enum.Parse(typeof(YCE07Utility.AlarmCPA), panelName));
+			int nTransponderTX = Convert.ToInt32((YCE07Utility.TransponderTX)Enum.Parse(typeof(YCE07Utility.TransponderTX), panelName));
 			dataManager.SetData(DataManager.DataManagerID.TransponderTX, nTransponderTX);
 		}
 
