@@ -986,8 +986,7 @@ namespace CYDERIO
 							region = 2;
 						}
 						// For CYDERIO, the destination must be a region that has an ini file. If
-						// none matches, a warning is shown but result is still OK, so the reset
-						// continues with the current data manager's destination.
+						// none matches, a warning is shown and the reset ends.
 						if (dataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
 						{
 							//	リージョンファイルが無かったら
@@ -1008,6 +1007,7 @@ namespace CYDERIO
 								MessageBox.Show(YCE07Resources.Dialog00_31, YCE07Resources.CaptionReadFromRadio, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 								//	終了
 								formReadFromRadio.Dispose();
+								return;
 							}
 						}
 						else

@@ -80,6 +80,19 @@ namespace CYDERIO.Tests
                 Assert.Equal(keyBeep, saved[404]);
                 Assert.Equal(9, saved[1057]);
             }
+
+            // A radio whose region has no ini file gets the warning, and the reset writes nothing.
+            image[799] = 7;
+            using (RadioLinkTests.Radio radio = new RadioLinkTests.Radio(image))
+            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
+            {
+                frame.Show();
+                frame.Initialize();
+                frame.UpdateDisplay(typeof(FormConfiguration).Name);
+                FormConfiguration page = frame.Controls.Find("panelStartB", true)[0].Controls.OfType<FormConfiguration>().First();
+                Assert.Equal(1, RadioLinkTests.Dismiss(() => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { YCE07Utility.RESET_MODE.CONFIGURATION })));
+                Assert.Equal(image, radio.Stop());
+            }
         }
     }
 }
