@@ -898,7 +898,7 @@ namespace CYDERIO
                 // This message is passed even on success, so callers should read it only when the
                 // result is false.
                 string errMessage = YCE07Resources.Dialog01_22;		// 書き込み失敗
-                if (e.Result != null)		// 書き込み失敗の理由
+                if (!e.Cancelled && e.Result != null)		// 書き込み失敗の理由
                 {
                     errMessage = (string)e.Result;
                 }

@@ -102,6 +102,22 @@ namespace CYDERIO.Tests
                 Assert.False(written);
                 Assert.Equal(image, radio.Stop());
             }
+
+            // A radio of another region, declined with No, cancels the write and still calls back.
+            image = (byte[])dm.BinaryData.Clone();
+            image[799] = (byte)YCE07Utility.Region.EXP;
+            using (Radio radio = new Radio(image))
+            {
+                string message = null;
+                using (FormProgramToRadio form = new FormProgramToRadio(YCE07Utility.WriteMode.ATISCodeRegister, (result, text) => message = text))
+                {
+                    Assert.True(form.Init(false, false));
+                    Assert.Equal(1, Dismiss(() => form.ShowDialog(), DialogResult.No));
+                }
+                Assert.Equal(YCE07Resources.Dialog01_22, message);
+                Assert.False(dm.WrittingRadio);
+                Assert.Equal(image, radio.Stop());
+            }
         }
 
         // A radio that doesn't answer ends the write as a time-out, not as a refused model.
@@ -204,10 +220,10 @@ namespace CYDERIO.Tests
         };
 
         /// <summary>
-        /// Runs a job that opens modal dialogs: presses Start (OK) on the radio dialogs and answers Yes to
-        /// message boxes. Returns the number of message boxes.
+        /// Runs a job that opens modal dialogs: presses Start (OK) on the radio dialogs and gives message
+        /// boxes the answer (Yes). Returns the number of message boxes.
         /// </summary>
-        internal static int Dismiss(Action job)
+        internal static int Dismiss(Action job, DialogResult answer = DialogResult.Yes)
         {
             int boxes = 0;
             using (Timer timer = new Timer { Interval = 50 })
@@ -219,7 +235,7 @@ namespace CYDERIO.Tests
                         if (f.GetType().Name == "MessageBoxForm")
                         {
                             boxes++;
-                            f.DialogResult = DialogResult.Yes;
+                            f.DialogResult = answer;
                         }
                         else if (f.Visible && Start.ContainsKey(f.GetType()))
                         {
