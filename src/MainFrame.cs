@@ -2631,7 +2631,7 @@ namespace CYDERIO
             else
             {
                 int regionCode = (int)dataManager.GetData(DataManager.DataManagerID.Region);
-                modelCode = (int)dataManager.CurrentModel;
+                modelCode = (int)dataManager.GetData(DataManager.DataManagerID.ModelType);
                 find = true;
                 if (regionCode == 255)
                 {
