@@ -9,7 +9,7 @@ namespace CYDERIO.Tests
 {
     public class ChannelPagesTests
     {
-        // J18: a cell edit in a CH group table is written to that group's ChannelData.
+        // A cell edit in a CH group table is written to that group's ChannelData.
         [Fact]
         public void ChGroupTableEditReachesChannelData()
         {
@@ -23,7 +23,7 @@ namespace CYDERIO.Tests
             Assert.Equal("HARBOR", dm.GetChannelData(1, index).UserName.Trim());
         }
 
-        // J43: the RG table writes the name of the row's channel, the WX table its name and SCAN MEM.
+        // The RG table writes the name of the row's channel, the WX table its name and SCAN MEM.
         [Fact]
         public void RgAndWxTablesWriteTheirChannels()
         {
@@ -95,7 +95,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J39: the channels page stores general settings, a renamed group and a preset picked from the group's list.
+        // The channels page stores general settings, a renamed group and a preset picked from the group's list.
         [Fact]
         public void ChannelsSetupStoresSettingsNamesAndPresets()
         {
@@ -121,7 +121,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J48: deleting an EXP channel on the list page removes it, clears the presets that held it and
+        // Deleting an EXP channel on the list page removes it, clears the presets that held it and
         // moves the later EXP presets down one.
         [Fact]
         public void ExpChannelDeletedOnTheListPageIsGoneWithItsPresets()
@@ -145,7 +145,7 @@ namespace CYDERIO.Tests
             Assert.Equal(128 + first + 1, (int)dm.GetData(DataManager.DataManagerID.CHG3PresetCH2));
         }
 
-        // J47: the same for an RG (SP) channel, whose channel numbers start at 169.
+        // The same for an RG (SP) channel, whose channel numbers start at 169.
         [Fact]
         public void RgChannelDeletedOnTheListPageIsGoneWithItsPresets()
         {
@@ -169,7 +169,7 @@ namespace CYDERIO.Tests
             Assert.Equal(168 + first + 1, (int)dm.GetData(DataManager.DataManagerID.CHG1PresetCH5));
         }
 
-        // J34/J48: NEW on the EXP root page opens the edit page on a new EXP node; Save stores the channel
+        // NEW on the EXP root page opens the edit page on a new EXP node; Save stores the channel
         // and returns to the list; a delete on the list removes the channel and its tree nodes.
         [Fact]
         public void ExpChannelAddedAndDeletedThroughTheTree()
@@ -195,7 +195,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J35/J47: the same on the RG root page, which hands the SP index to FormRGChannelsEdit through SelectedSubID.
+        // The same on the RG root page, which hands the SP index to FormRGChannelsEdit through SelectedSubID.
         [Fact]
         public void RgChannelAddedAndDeletedThroughTheTree()
         {

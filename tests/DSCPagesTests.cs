@@ -10,11 +10,11 @@ using static CYDERIO.Tests.Support;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J40 and J41: the DSC and GM setup pages and their directories, driven through MainFrame.
+    /// The DSC and GM setup pages and their directories, driven through MainFrame.
     /// </summary>
     public class DSCPagesTests
     {
-        // J40: each kind of DSC setting (dictionary, bool dictionary, enum) is stored at once.
+        // Each kind of DSC setting (dictionary, bool dictionary, enum) is stored at once.
         [Fact]
         public void DscSetupStoresItsSettings()
         {
@@ -36,7 +36,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J40: registering the MMSI writes its area to the stand-in radio and, in the user edition,
+        // Registering the MMSI writes its area to the stand-in radio and, in the user edition,
         // locks it; without a radio the MMSI and its counters are put back. Needs the pty shim, as
         // RadioLinkTests does.
         [Fact]
@@ -71,7 +71,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J40: an individual entry is added, edited and deleted through the directory and its edit page.
+        // An individual entry is added, edited and deleted through the directory and its edit page.
         [Fact]
         public void IndividualDirectoryAddsEditsAndDeletes()
         {
@@ -105,7 +105,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J40: a group entry is added and deleted; the remaining entries stay packed from slot 0.
+        // A group entry is added and deleted; the remaining entries stay packed from slot 0.
         [Fact]
         public void GroupDirectoryAddsAndDeletes()
         {
@@ -131,7 +131,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J41: GM Interval and a GM group with a member from the individual directory; deleting the
+        // GM Interval and a GM group with a member from the individual directory; deleting the
         // group clears the last GM group pointing at it.
         [Fact]
         public void GmSetupStoresIntervalAndGroups()

@@ -12,7 +12,7 @@ namespace CYDERIO.Tests
             return (ComboBox)form.Controls.Find(name, true)[0];
         }
 
-        // J28: a combo change is stored; a last soft-key group left with three NON keys is set to OFF.
+        // A combo change is stored; a last soft-key group left with three NON keys is set to OFF.
         [Fact]
         public void ConfigurationChangesReachTheDataManager()
         {
@@ -33,7 +33,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J21 and J26, the other setting pages beside the radio link: GPS options and the usable ATIS groups are stored.
+        // Other setting pages: GPS options and the usable ATIS groups are stored.
         [Fact]
         public void GPSOptionAndATISGroupChangesReachTheDataManager()
         {
@@ -55,7 +55,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J29: a section reset reads the radio, takes the defaults of that section over the radio's memory and writes the section back.
+        // A section reset reads the radio, takes the defaults of that section over the radio's memory and writes the section back.
         [Fact]
         public void ConfigurationResetReadsTheRadioAndWritesItsArea()
         {

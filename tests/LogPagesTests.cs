@@ -8,7 +8,7 @@ using static CYDERIO.Tests.Support;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J44: the DSC log pages list a loaded image's records, delete the selected ones and erase a log.
+    /// The DSC log pages list a loaded image's records, delete the selected ones and erase a log.
     /// </summary>
     public class LogPagesTests
     {

@@ -9,7 +9,7 @@ using static CYDERIO.Tests.Support;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J1, J17, J4-J6: the main window's tree reaches every page, and a document saved from the
+    /// The main window's tree reaches every page, and a document saved from the
     /// File menu comes back with Open.
     /// </summary>
     public class MainFrameTests
@@ -61,7 +61,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J1/J17: in the dealer edition with every group usable, the tree (with its RG root and EXP
+        // In the dealer edition with every group usable, the tree (with its RG root and EXP
         // channel nodes) opens every page it maps.
         [Fact]
         public void DealerTreeOpensEveryPage()
@@ -127,7 +127,7 @@ namespace CYDERIO.Tests
             File.Delete(path);
         }
 
-        // J5/J4: a setting changed on a page and saved through Save As is there again after New
+        // A setting changed on a page and saved through Save As is there again after New
         // and Open.
         [Fact]
         public void SettingSavedFromTheFileMenuComesBackWithOpen()

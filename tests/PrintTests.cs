@@ -8,7 +8,7 @@ using Xunit;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J9 and J10: the print options are stored and read back, and Print to File writes the print text.
+    /// The print options are stored and read back, and Print to File writes the print text.
     /// </summary>
     public class PrintTests
     {

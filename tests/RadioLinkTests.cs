@@ -14,7 +14,7 @@ namespace CYDERIO.Tests
     // The stand-in radio runs on a pty: the test host needs the LD_PRELOAD shim (stubs/ptyshim.c), as .ci/run sets it.
     public class RadioLinkTests
     {
-        // J13: Option > Port lists the radios the stand-in System.Management reports (the build's, not Mono's) and keeps the one picked.
+        // Option > Port lists the radios the stand-in System.Management reports (the build's, not Mono's) and keeps the one picked.
         [Fact]
         public void PortMenuListsTheRadioAndKeepsThePortPicked()
         {
@@ -31,7 +31,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J15, Transfer > Program: the edited image goes into the radio.
+        // Transfer > Program: the edited image goes into the radio.
         [Fact]
         public void ProgramToRadioWritesTheEditedImage()
         {
@@ -52,7 +52,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J14, Transfer > Read: model and region first (here the region differs: one question), then the whole image replaces the document.
+        // Transfer > Read: model and region first (here the region differs: one question), then the whole image replaces the document.
         [Fact]
         public void ReadFromRadioLoadsTheRadiosImage()
         {
@@ -169,7 +169,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J22, J23: the logger transfer writes NMEA or KML by the file's extension; the GPS page's erase empties the log.
+        // The logger transfer writes NMEA or KML by the file's extension; the GPS page's erase empties the log.
         [Fact]
         public void LoggerTransferWritesNmeaAndKmlAndEraseEmptiesTheLog()
         {

@@ -13,7 +13,7 @@ namespace CYDERIO.Tests
             return comboBox;
         }
 
-        // J20: GPS setup combos store their settings, the time setup as one record, Magnetic Variation under its own ID.
+        // GPS setup combos store their settings, the time setup as one record, Magnetic Variation under its own ID.
         [Fact]
         public void GpsSetupCombosStoreTheirSettings()
         {
@@ -30,7 +30,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J25: both NMEA2000 instance combos store their keys.
+        // Both NMEA2000 instance combos store their keys.
         [Fact]
         public void Nmea2000CombosStoreTheirSettings()
         {
@@ -43,7 +43,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J39: a usable flag changed on the advanced page is in the data and shows or hides its tree node,
+        // A usable flag changed on the advanced page is in the data and shows or hides its tree node,
         // and the scrambler setting there shows the scrambler columns of the CH group tables.
         [Fact]
         public void AdvancedSetupFlagsReachDataTreeAndTables()
@@ -65,7 +65,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J46: ATIS Enable on the advanced ATIS page is stored and the ATIS setup node follows it.
+        // ATIS Enable on the advanced ATIS page is stored and the ATIS setup node follows it.
         [Fact]
         public void AdvancedAtisSetupStoresAtisEnableAndTheTreeFollows()
         {

@@ -6,7 +6,7 @@ using Xunit;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J47: the usable-channel pages change a channel's enable state and settings in the data.
+    /// The usable-channel pages change a channel's enable state and settings in the data.
     /// </summary>
     public class UsableChannelsTests
     {

@@ -26,7 +26,7 @@ namespace CYDERIO.Tests
         }
 
         /// <summary>
-        /// J1/J2: each edition's start loads the stored destination's default image, shows the main
+        /// Each edition's start loads the stored destination's default image, shows the main
         /// window with its first page and routes the status-bar hints to it; the user edition hides
         /// the tree.
         /// </summary>

@@ -8,7 +8,7 @@ using static CYDERIO.Tests.Support;
 namespace CYDERIO.Tests
 {
     /// <summary>
-    /// J42 and J33: the waypoint setup page, the waypoint and route directories and their edit pages.
+    /// The waypoint setup page, the waypoint and route directories and their edit pages.
     /// </summary>
     public class WaypointPagesTests
     {
@@ -19,7 +19,7 @@ namespace CYDERIO.Tests
             view.Rows[row].Selected = true;
         }
 
-        // J42: the three waypoint settings are stored at once.
+        // The three waypoint settings are stored at once.
         [Fact]
         public void WaypointSetupStoresItsSettings()
         {
@@ -35,7 +35,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J42: a waypoint typed in either location format is stored as digits and shown back the
+        // A waypoint typed in either location format is stored as digits and shown back the
         // same; deleting it clears the history and the route members pointing at it, and the other
         // waypoints keep the numbers routes know them by.
         [Fact]
@@ -91,7 +91,7 @@ namespace CYDERIO.Tests
             }
         }
 
-        // J33: a route is added from the waypoints, edited and deleted (clearing the last route).
+        // A route is added from the waypoints, edited and deleted (clearing the last route).
         [Fact]
         public void RouteDirectoryAddsEditsAndDeletes()
         {
