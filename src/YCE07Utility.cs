@@ -379,7 +379,7 @@ namespace CYDERIO
         }
         #endregion
 
-        #region 書き込み範囲 (DataManager.4.cs のメモリマップの範囲)
+        #region 書き込み範囲 (DataManager.MemoryMap.cs のメモリマップの範囲)
         /// <summary> 全体書き込み: メモリマップの全項目 (Wi-Fi はマップに無いので含まない) </summary>
         internal static readonly List<WriteArea> WriteAreaTable = new List<WriteArea>
         {

@@ -203,7 +203,7 @@ namespace CYDERIO.Tests
         [Fact]
         public void TablesHoldTheKeysTheirCallersNeed()
         {
-            // The migrations in DataManager.2.cs rewrite LocationFormat 1 to 2 and OrderOfPriority < 2 to 3.
+            // The migrations in DataManager.Checks.cs rewrite LocationFormat 1 to 2 and OrderOfPriority < 2 to 3.
             Assert.True(YCE07Utility.LocationFormat.ContainsKey(2));
             Assert.True(YCE07Utility.OrderOfPriority.ContainsKey(3));
             foreach (int key in YCE07Utility.LocationFormat.Keys)
