@@ -371,7 +371,7 @@ namespace CYDERIO {
 			}
 
 			string panelName = comboBox.SelectedItem as string;
-			bool alarmTCPA = Convert.ToBoolean((YCE07Utility.AlarmCPA)Enum.Parse(typeof(YCE07Utility.AlarmCPA), panelName));
+			bool alarmTCPA = Convert.ToBoolean((YCE07Utility.AlarmTCPA)Enum.Parse(typeof(YCE07Utility.AlarmTCPA), panelName));
 			dataManager.SetData(DataManager.DataManagerID.AlarmTCPA, alarmTCPA);
 		}
 

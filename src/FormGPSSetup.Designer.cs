@@ -241,8 +241,8 @@ namespace CYDERIO {
             this.comboBoxGPSSetupMagneticVariation.Name = "comboBoxGPSSetupMagneticVariation";
             this.comboBoxGPSSetupMagneticVariation.Size = new System.Drawing.Size(121, 23);
             this.comboBoxGPSSetupMagneticVariation.TabIndex = 10;
-            this.comboBoxGPSSetupMagneticVariation.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupPinning_SelectedIndexChanged);
-            this.comboBoxGPSSetupMagneticVariation.Enter += new System.EventHandler(this.comboBoxGPSSetupPinning_Enter);
+            this.comboBoxGPSSetupMagneticVariation.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupMagneticVariation_SelectedIndexChanged);
+            this.comboBoxGPSSetupMagneticVariation.Enter += new System.EventHandler(this.comboBoxGPSSetupMagneticVariation_Enter);
             // 
             // comboBoxGPSSetupTimeSetupDisplay
             // 

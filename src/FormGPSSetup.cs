@@ -54,7 +54,7 @@ namespace CYDERIO {
 			this.comboBoxGPSSetupBaudRate.ValueMember = "Key";
 			this.comboBoxGPSSetupBaudRate.DataSource = new System.Windows.Forms.BindingSource(YCE07Utility.NMEA0183BaudRate, null);
 			this.comboBoxGPSSetupUnitsOfMeasureSetupAltitude.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.UnitsOfMeasureSetupAltitude)));
-			this.comboBoxGPSSetupMagneticVariation.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.Pinning)));
+			this.comboBoxGPSSetupMagneticVariation.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.MagneticVariation)));
 			this.comboBoxGPSSetupOutputSentencesGLL.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.GLL)));
 			this.comboBoxGPSSetupOutputSentencesGGA.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.GGA)));
 			this.comboBoxGPSSetupOutputSentencesGSA.Items.AddRange(Enum.GetNames(typeof(YCE07Utility.GSA)));
@@ -97,8 +97,8 @@ namespace CYDERIO {
 			// keeps its digits as the name, and no item matches it.
 			YCE07Utility.UnitsOfMeasureSetupAltitude unitsOfMeasureSetupAltitude = (YCE07Utility.UnitsOfMeasureSetupAltitude)Enum.Parse(typeof(YCE07Utility.UnitsOfMeasureSetupAltitude), Convert.ToInt32(dataManager.GetData(DataManager.DataManagerID.UnitsOfMeasureSetupAltitude)).ToString());
 			this.comboBoxGPSSetupUnitsOfMeasureSetupAltitude.SelectedItem = unitsOfMeasureSetupAltitude.ToString();
-			YCE07Utility.MagneticVariation pinning = (YCE07Utility.MagneticVariation)Enum.Parse(typeof(YCE07Utility.MagneticVariation), Convert.ToInt32(dataManager.GetData(DataManager.DataManagerID.MagneticVariation)).ToString());
-			this.comboBoxGPSSetupMagneticVariation.SelectedItem = pinning.ToString();
+			YCE07Utility.MagneticVariation magneticVariation = (YCE07Utility.MagneticVariation)Enum.Parse(typeof(YCE07Utility.MagneticVariation), Convert.ToInt32(dataManager.GetData(DataManager.DataManagerID.MagneticVariation)).ToString());
+			this.comboBoxGPSSetupMagneticVariation.SelectedItem = magneticVariation.ToString();
 			this.comboBoxGPSSetupBaudRate.SelectedValue = dataManager.GetData(DataManager.DataManagerID.NMEA0183BaudRate);
 			this.comboBoxGPSSetupCompassDirection.SelectedValue = dataManager.GetData(DataManager.DataManagerID.CompassDirection);
 			bool dataGLL = (bool)dataManager.GetData(DataManager.DataManagerID.GLL);
@@ -268,7 +268,7 @@ namespace CYDERIO {
 			dataManager.SetData(DataManager.DataManagerID.UnitsOfMeasureSetupAltitude, Convert.ToInt32(data));
 		}
 
-		private void comboBoxGPSSetupPinning_SelectedIndexChanged(object sender, EventArgs e) {
+		private void comboBoxGPSSetupMagneticVariation_SelectedIndexChanged(object sender, EventArgs e) {
 			if (_Initializing == true) {
 				return;
 			}
@@ -280,7 +280,7 @@ namespace CYDERIO {
 			}
 
 			string item = cb.SelectedItem as string;
-			YCE07Utility.Pinning data = (YCE07Utility.Pinning)Enum.Parse(typeof(YCE07Utility.Pinning), item);
+			YCE07Utility.MagneticVariation data = (YCE07Utility.MagneticVariation)Enum.Parse(typeof(YCE07Utility.MagneticVariation), item);
 			dataManager.SetData(DataManager.DataManagerID.MagneticVariation, Convert.ToInt32(data));
 		}
 
@@ -483,7 +483,7 @@ namespace CYDERIO {
 			YCE07Utility.SetStatusBarMessage(YCE07Resources.Status03);
 		}
 
-		private void comboBoxGPSSetupPinning_Enter(object sender, EventArgs e) {
+		private void comboBoxGPSSetupMagneticVariation_Enter(object sender, EventArgs e) {
 			YCE07Utility.SetStatusBarMessage(YCE07Resources.Status03);
 		}
 
@@ -535,7 +535,7 @@ namespace CYDERIO {
 
 			DataManager dataManager = YCE07Utility.GetDataManager();
 			string strData = comboBoxGPSSetupOutputSentencesAIS.SelectedItem as string;
-			bool val = Convert.ToBoolean(Enum.Parse(typeof(YCE07Utility.GLL), strData));
+			bool val = Convert.ToBoolean(Enum.Parse(typeof(YCE07Utility.AIS), strData));
 			dataManager.SetData(DataManager.DataManagerID.AIS, val);
 		}
 	}

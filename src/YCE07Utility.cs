@@ -134,8 +134,7 @@ namespace CYDERIO
         internal enum TestCallRoutineEnable { DISABLE = 0, ENABLE = 1 }
         internal enum TestCallRoutinePower { LOW = 0, HIGH = 1 }
 
-        // 整数の設定値。Pinning と MagneticVariation は同じコンボの名前を使うので同じ名前にする。
-        // AlarmTCPA と TransponderTX は AlarmCPA の名前で解析されるので同じ名前と値にする。
+        // 整数の設定値。
         internal enum UnitsOfMeasureSetupAltitude { FEET = 0, METER = 1 }
         internal enum Pinning { OFF = 0, ON = 1 }
         internal enum MagneticVariation { OFF = 0, ON = 1 }

@@ -227,11 +227,6 @@ namespace CYDERIO.Tests
             Assert.Contains("{0}", YCE07Utility.SoftKey[YCE07Utility.SOFTKEY_MULTIWATCH_VALUE]);
             Assert.Contains(YCE07Utility.SOFTKEY_NON, YCE07Utility.SoftKey.Values);
             Assert.Contains(YCE07Utility.MultiWatchDual, YCE07Utility.MultiWatch.Values);
-            // Combos filled with one enum's names are parsed with another's.
-            Assert.Equal(Enum.GetNames(typeof(YCE07Utility.Pinning)), Enum.GetNames(typeof(YCE07Utility.MagneticVariation)));
-            Assert.Equal(Enum.GetNames(typeof(YCE07Utility.GLL)), Enum.GetNames(typeof(YCE07Utility.AIS)));
-            Assert.Equal(Enum.GetNames(typeof(YCE07Utility.AlarmCPA)), Enum.GetNames(typeof(YCE07Utility.AlarmTCPA)));
-            Assert.Equal(Enum.GetNames(typeof(YCE07Utility.AlarmCPA)), Enum.GetNames(typeof(YCE07Utility.TransponderTX)));
             // Presets up to the last SP channel (184) print; the empty preset 255 prints "---".
             int count = YCE07Utility.GetChannelFrequencyList().Count;
             Assert.True(count > 184 && count <= 255);
