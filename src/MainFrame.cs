@@ -1057,7 +1057,7 @@ namespace CYDERIO
 
             // The usable-channel subtree and the EXP root exist only in CYDERIO mode, so they are
             // handled only there.
-            if ((int)YCE07Utility.GetDataManager().StartupMode == 0)
+            if (YCE07Utility.GetDataManager().StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 // Children are rebuilt from the snapshot taken in setVisibleChangeNodes and picked
                 // by fixed index, so the snapshot must keep the order built in Initialize. For
@@ -1657,7 +1657,7 @@ namespace CYDERIO
                             dataManager.CurrentDestination = temp.CurrentDestination;
                             dataManager.CurrentModel = temp.CurrentModel;
 
-                            if ((int)temp.StartupMode == 0)
+                            if (temp.StartupMode == YCE07Utility.StartupMode.CYDERIO)
                             {
                                 int beforeRegionCode = (int)temp.GetData(DataManager.DataManagerID.Region);
                                 int afterRegionCode = (int)dataManager.GetData(DataManager.DataManagerID.Region);
@@ -1923,7 +1923,7 @@ namespace CYDERIO
                 return;
             }
 
-            if ((int)YCE07Utility.GetDataManager().StartupMode == 0)
+            if (YCE07Utility.GetDataManager().StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 _PrintingTextList = PrintFormat.GetPrintingTextForCYDERIO();
             }
@@ -2050,7 +2050,7 @@ namespace CYDERIO
 
             List<string> list = null;
 
-            if ((int)YCE07Utility.GetDataManager().StartupMode == 0)
+            if (YCE07Utility.GetDataManager().StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 list = PrintFormat.GetPrintingTextForCYDERIO();
             }
@@ -2150,7 +2150,7 @@ namespace CYDERIO
 
             // In CYDERIO mode a different model or region from the radio needs confirmation.
             // Declining writes the kept codes back and stops before the full read.
-            if ((int)dataManager.StartupMode == 0)
+            if (dataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 if (_ModelCode != afterModelCode)
                 {
@@ -2191,7 +2191,7 @@ namespace CYDERIO
                     DataManager beforeDataManager = YCE07Utility.GetDataManager();
                     DataManager afterDataManager = form.GetDataManager();
 
-                    if ((int)beforeDataManager.StartupMode == 0)
+                    if (beforeDataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
                     {
                         int beforeRegionCode = (int)beforeDataManager.GetData(DataManager.DataManagerID.Region);
                         int afterRegionCode_ = (int)afterDataManager.GetData(DataManager.DataManagerID.Region);
@@ -2328,7 +2328,7 @@ namespace CYDERIO
                 {
                     toolStripMenuItem_2.Checked = true;
 
-                    if ((int)dataManager.StartupMode == 0)
+                    if (dataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
                     {
                         // The region list is rebuilt for the new model before loading, so the
                         // checked region is one the model offers: the current one if present,
@@ -2618,7 +2618,7 @@ namespace CYDERIO
 
             DataManager dataManager = YCE07Utility.GetDataManager();
 
-            if ((int)dataManager.StartupMode == 0)
+            if (dataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
             {
                 foreach (ToolStripMenuItem toolStripMenuItem in this.toolStripMenuItemDestination.DropDownItems)
                 {
