@@ -2193,10 +2193,7 @@ namespace CYDERIO
 
                     if (beforeDataManager.StartupMode == YCE07Utility.StartupMode.CYDERIO)
                     {
-                        int beforeRegionCode = (int)beforeDataManager.GetData(DataManager.DataManagerID.Region);
                         int afterRegionCode_ = (int)afterDataManager.GetData(DataManager.DataManagerID.Region);
-                        int beforeModelTypeCode = (int)beforeDataManager.CurrentModel;
-                        int afterModelTypeCode = (int)afterDataManager.GetData(DataManager.DataManagerID.ModelType);
 
                         // Starts from the current destination, then maps the radio's region code
                         // as Open does. With no match the read result is dropped.
