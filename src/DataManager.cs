@@ -567,7 +567,7 @@ namespace CYDERIO
                     {
                         int end = getTransmittedLogDataMemoryPosition(j2);
 
-                        for (int z = 0; z < 64; z++)
+                        for (int z = 0; z < LOGDATA_SIZE; z++)
                         {
                             _BinaryData[z + end] = 0xff;
                         }
@@ -579,7 +579,7 @@ namespace CYDERIO
 
                     // The bytes come from the record object read at j2 + 1, not directly from
                     // _BinaryData.
-                    for (int z = 0; z < 64; z++)
+                    for (int z = 0; z < LOGDATA_SIZE; z++)
                     {
                         _BinaryData[z + start] = wp.LogByteData[z];
                     }
@@ -613,7 +613,7 @@ namespace CYDERIO
                     {
                         int end = getRXDistressLogDataMemoryPosition(j2);
 
-                        for (int z = 0; z < 64; z++)
+                        for (int z = 0; z < LOGDATA_SIZE; z++)
                         {
                             _BinaryData[z + end] = 0xff;
                         }
@@ -624,7 +624,7 @@ namespace CYDERIO
                     int start = getRXDistressLogDataMemoryPosition(j2 + 1);
                     int end2 = getRXDistressLogDataMemoryPosition(j2);
 
-                    for (int z = 0; z < 64; z++)
+                    for (int z = 0; z < LOGDATA_SIZE; z++)
                     {
                         _BinaryData[z + end2] = _BinaryData[z + start];
                     }
@@ -657,7 +657,7 @@ namespace CYDERIO
                     {
                         int end = getRXOtherCallLogDataMemoryPosition(j2);
 
-                        for (int z = 0; z < 64; z++)
+                        for (int z = 0; z < LOGDATA_SIZE; z++)
                         {
                             _BinaryData[z + end] = 0xff;
                         }
@@ -668,7 +668,7 @@ namespace CYDERIO
                     int start = getRXOtherCallLogDataMemoryPosition(j2 + 1);
                     int end2 = getRXOtherCallLogDataMemoryPosition(j2);
 
-                    for (int z = 0; z < 64; z++)
+                    for (int z = 0; z < LOGDATA_SIZE; z++)
                     {
                         _BinaryData[z + end2] = _BinaryData[z + start];
                     }
