@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -65,13 +64,9 @@ namespace CYDERIO.Tests
             image[404] = 0;     // KeyBeep, in the configuration section
             image[1057] = 9;    // ATISCodeClearCount, outside it
             using (RadioLinkTests.Radio radio = new RadioLinkTests.Radio(image))
-            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
+            using (MainFrame frame = Support.Open(typeof(FormConfiguration).Name))
             {
-                frame.Show();
-                frame.Initialize();
-                frame.UpdateDisplay(typeof(FormConfiguration).Name);
-                FormConfiguration page = frame.Controls.Find("panelStartB", true)[0].Controls.OfType<FormConfiguration>().First();
-                Assert.Equal(1, RadioLinkTests.Dismiss(() => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { YCE07Utility.RESET_MODE.CONFIGURATION })));
+                Assert.Equal(1, ResetConfiguration(frame));
 
                 DataManager reset = YCE07Utility.GetDataManager();
                 Assert.Equal(keyBeep, reset.BinaryData[404]);
@@ -84,15 +79,17 @@ namespace CYDERIO.Tests
             // A radio whose region has no ini file gets the warning, and the reset writes nothing.
             image[799] = 7;
             using (RadioLinkTests.Radio radio = new RadioLinkTests.Radio(image))
-            using (MainFrame frame = new MainFrame(YCE07Utility.StartupMode.CYDERIO))
+            using (MainFrame frame = Support.Open(typeof(FormConfiguration).Name))
             {
-                frame.Show();
-                frame.Initialize();
-                frame.UpdateDisplay(typeof(FormConfiguration).Name);
-                FormConfiguration page = frame.Controls.Find("panelStartB", true)[0].Controls.OfType<FormConfiguration>().First();
-                Assert.Equal(1, RadioLinkTests.Dismiss(() => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { YCE07Utility.RESET_MODE.CONFIGURATION })));
+                Assert.Equal(1, ResetConfiguration(frame));
                 Assert.Equal(image, radio.Stop());
             }
+        }
+
+        /// <summary>The shown page's Configuration reset, answering its message boxes; returns how many there were.</summary>
+        private static int ResetConfiguration(MainFrame frame)
+        {
+            return RadioLinkTests.Dismiss(() => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Support.Shown(frame), new object[] { YCE07Utility.RESET_MODE.CONFIGURATION }));
         }
     }
 }
